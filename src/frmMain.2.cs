@@ -152,63 +152,63 @@ namespace BasketCadX
             // All orientation buttons are cleared first, so exactly one ends up checked.
             SetRibbonCurrentOrientamentoChecked();
             RBUT_ArrowSetup_Orient_NO.Checked = true;
-            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.ORIENTAMENTO_NO;
+            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_NORTHWEST;
         }
 
         private void RBUT_ArrowSetup_Orient_N_Click(object sender, EventArgs e)
         {
             SetRibbonCurrentOrientamentoChecked();
             RBUT_ArrowSetup_Orient_N.Checked = true;
-            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.ORIENTAMENTO_N;
+            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_NORTH;
         }
 
         private void RBUT_ArrowSetup_Orient_NE_Click(object sender, EventArgs e)
         {
             SetRibbonCurrentOrientamentoChecked();
             RBUT_ArrowSetup_Orient_NE.Checked = true;
-            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.ORIENTAMENTO_NE;
+            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_NORTHEAST;
         }
 
         private void RBUT_ArrowSetup_Orient_O_Click(object sender, EventArgs e)
         {
             SetRibbonCurrentOrientamentoChecked();
             RBUT_ArrowSetup_Orient_O.Checked = true;
-            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.ORIENTAMENTO_O;
+            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_WEST;
         }
 
         private void RBUT_ArrowSetup_Orient_Normale_Click(object sender, EventArgs e)
         {
             SetRibbonCurrentOrientamentoChecked();
             RBUT_ArrowSetup_Orient_Normale.Checked = true;
-            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.ORIENTAMENTO_NORMALE;
+            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_NORMAL;
         }
 
         private void RBUT_ArrowSetup_Orient_E_Click(object sender, EventArgs e)
         {
             SetRibbonCurrentOrientamentoChecked();
             RBUT_ArrowSetup_Orient_E.Checked = true;
-            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.ORIENTAMENTO_E;
+            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_EAST;
         }
 
         private void RBUT_ArrowSetup_Orient_SO_Click(object sender, EventArgs e)
         {
             SetRibbonCurrentOrientamentoChecked();
             RBUT_ArrowSetup_Orient_SO.Checked = true;
-            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.ORIENTAMENTO_SO;
+            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_SOUTHWEST;
         }
 
         private void RBUT_ArrowSetup_Orient_S_Click(object sender, EventArgs e)
         {
             SetRibbonCurrentOrientamentoChecked();
             RBUT_ArrowSetup_Orient_S.Checked = true;
-            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.ORIENTAMENTO_S;
+            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_SOUTH;
         }
 
         private void RBUT_ArrowSetup_Orient_SE_Click(object sender, EventArgs e)
         {
             SetRibbonCurrentOrientamentoChecked();
             RBUT_ArrowSetup_Orient_SE.Checked = true;
-            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.ORIENTAMENTO_SE;
+            DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_SOUTHEAST;
         }
 
         private void RBUT_ArrowSetup_Spline_Click(object sender, EventArgs e)
@@ -648,55 +648,55 @@ namespace BasketCadX
         {
             if (m_IsSelecting) ToglieSelezione();
 
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.PLAYER_GNW, true);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.BIG_PLAYER, true);
             // This shared tool handler sets DPIC.CurrentPlay from the previous CurrentPlayG. For
             // that reason both are overwritten with the new player right after it, and the order
             // must stay this way.
             RBUT_Tool_GPlayerG_Click(sender, e);
-            CurrentPlayG      = DrawPic.ePLAYER.PLAYER_GNW;
-            DPIC.CurrentPlay  = DrawPic.ePLAYER.PLAYER_GNW;
+            CurrentPlayG      = DrawPic.ePLAYER.BIG_PLAYER;
+            DPIC.CurrentPlay  = DrawPic.ePLAYER.BIG_PLAYER;
             ribbon2.Invalidate();
         }
         private void RBUT_Tool_GPlayer_TVG_Click(object sender, EventArgs e)
         {
             if (m_IsSelecting) ToglieSelezione();
 
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.PLAYER_GSW, true);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.BIG_PLAYER_EMPTYHEAD, true);
             // Same order as the other player variants: select the tool first, then overwrite
             // CurrentPlayG and CurrentPlay with this variant.
             RBUT_Tool_GPlayerG_Click(sender, e);
-            CurrentPlayG = DrawPic.ePLAYER.PLAYER_GSW;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.PLAYER_GSW;
+            CurrentPlayG = DrawPic.ePLAYER.BIG_PLAYER_EMPTYHEAD;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.BIG_PLAYER_EMPTYHEAD;
             ribbon2.Invalidate();
         }
         private void RBUT_Tool_GPlayer_BiG_Click(object sender, EventArgs e)
         {
             if (m_IsSelecting) ToglieSelezione();
 
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.PLAYER_GW, true);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.BIG_PLAYER_BICOLOR, true);
             RBUT_Tool_GPlayerG_Click(sender, e);
-            CurrentPlayG = DrawPic.ePLAYER.PLAYER_GW;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.PLAYER_GW;
+            CurrentPlayG = DrawPic.ePLAYER.BIG_PLAYER_BICOLOR;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.BIG_PLAYER_BICOLOR;
             ribbon2.Invalidate();
         }
         private void RBUT_Tool_GPlayer_MultiG_Click(object sender, EventArgs e)
         {
             if (m_IsSelecting) ToglieSelezione();
 
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.PLAYER_GSE, true);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1, true);
             RBUT_Tool_GPlayerG_Click(sender, e);
-            CurrentPlayG = DrawPic.ePLAYER.PLAYER_GSE;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.PLAYER_GSE;
+            CurrentPlayG = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1;
             ribbon2.Invalidate();
         }
         private void RBUT_Tool_GPlayer_Multi2G_Click(object sender, EventArgs e)
         {
             if (m_IsSelecting) ToglieSelezione();
 
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.PLAYER_GE, true);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1_EMPTYHEAD, true);
             RBUT_Tool_GPlayerG_Click(sender, e);
-            CurrentPlayG = DrawPic.ePLAYER.PLAYER_GE;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.PLAYER_GE;
+            CurrentPlayG = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1_EMPTYHEAD;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1_EMPTYHEAD;
             ribbon2.Invalidate();
 
         }
@@ -704,10 +704,10 @@ namespace BasketCadX
         {
             if (m_IsSelecting) ToglieSelezione();
 
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.PLAYER_GOE, true);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY2, true);
             RBUT_Tool_GPlayerG_Click(sender, e);
-            CurrentPlayG = DrawPic.ePLAYER.PLAYER_GOE;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.PLAYER_GOE;
+            CurrentPlayG = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY2;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY2;
             ribbon2.Invalidate();
 
         }
@@ -715,10 +715,10 @@ namespace BasketCadX
         {
             if (m_IsSelecting) ToglieSelezione();
 
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.PLAYER_GNE, true);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY2_EMPTYHEAD, true);
             RBUT_Tool_GPlayerG_Click(sender, e);
-            CurrentPlayG = DrawPic.ePLAYER.PLAYER_GNE;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.PLAYER_GNE;
+            CurrentPlayG = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY2_EMPTYHEAD;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY2_EMPTYHEAD;
             ribbon2.Invalidate();
         }
     }

@@ -21,7 +21,7 @@ namespace BasketCadX
 		{
 			if (m_IsSelecting) { ToglieSelezione(); }
 			Editor_Tool_Button_SetNotChecked();
-			DPIC.CurrentDiagTool = DrawPic.eDIAG_TOOL.g_player;
+			DPIC.CurrentDiagTool = DrawPic.eDIAG_TOOL.TOOL_GPLAYER;
             DPIC.CurrentPlay = pl;
 
             if (IsBig)
@@ -32,25 +32,25 @@ namespace BasketCadX
                 m_current_g_playerg = DPIC.CurrentPlay;
                 switch (DPIC.CurrentPlay)
                 {
-                    case DrawPic.ePLAYER.g_B:
+                    case DrawPic.ePLAYER.BIG_PLAYER_BICOLOR:
                         RBUT_Tool_GPlayerG.Image = RBUT_Tool_GPlayer_BiP.Image;
                     break;
-                    case DrawPic.ePLAYER.g_BC:
+                    case DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1:
                         RBUT_Tool_GPlayerG.Image = RBUT_Tool_GPlayer_MultiG.Image;
                     break;
-                    case DrawPic.ePLAYER.g_MC:
+                    case DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1_EMPTYHEAD:
                         RBUT_Tool_GPlayerG.Image = RBUT_Tool_GPlayer_Multi2G.Image;
                     break;
-                    case DrawPic.ePLAYER.g_T:
+                    case DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY2:
                         RBUT_Tool_GPlayerG.Image = RBUT_Tool_GPlayer_Multi3G.Image;
                     break;
-                    case DrawPic.ePLAYER.g_MCC:
+                    case DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY2_EMPTYHEAD:
                         RBUT_Tool_GPlayerG.Image = RBUT_Tool_GPlayer_Multi4G.Image;
                         break;
-                    case DrawPic.ePLAYER.g_tn:
+                    case DrawPic.ePLAYER.BIG_PLAYER:
                         RBUT_Tool_GPlayerG.Image = RBUT_Tool_GPlayer_TNG.Image;
                         break;
-                    case DrawPic.ePLAYER.g_tv:
+                    case DrawPic.ePLAYER.BIG_PLAYER_EMPTYHEAD:
                         RBUT_Tool_GPlayerG.Image = RBUT_Tool_GPlayer_TVG.Image;
                     break;
                 }
@@ -63,25 +63,25 @@ namespace BasketCadX
                 m_current_g_player = DPIC.CurrentPlay;
                 switch (DPIC.CurrentPlay)
                 {
-                    case DrawPic.ePLAYER.g_A:
+                    case DrawPic.ePLAYER.SMALL_PLAYER_BICOLOR:
                         RBUT_Tool_GPlayerP.Image = RBUT_Tool_GPlayer_BiG.Image;
                     break;
-                    case DrawPic.ePLAYER.g_AC:
+                    case DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1:
                         RBUT_Tool_GPlayerP.Image = RBUT_Tool_GPlayer_MultiP.Image;
                     break;
-                    case DrawPic.ePLAYER.g_C:
+                    case DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1_EMPTYHEAD:
                         RBUT_Tool_GPlayerP.Image = RBUT_Tool_GPlayer_Multi2P.Image;
                     break;
-                    case DrawPic.ePLAYER.g_C3:
+                    case DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY2:
                         RBUT_Tool_GPlayerP.Image = RBUT_Tool_GPlayer_Multi3P.Image;
                     break;
-                    case DrawPic.ePLAYER.g_CC:
+                    case DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY2_EMPTYHEAD:
                         RBUT_Tool_GPlayerP.Image = RBUT_Tool_GPlayer_Multi4P.Image;
                         break;
-                    case DrawPic.ePLAYER.g_t:
+                    case DrawPic.ePLAYER.SMALL_PLAYER:
                         RBUT_Tool_GPlayerP.Image = RBUT_Tool_GPlayer_TNP.Image;
                         break;
-                    case DrawPic.ePLAYER.g_c:
+                    case DrawPic.ePLAYER.SMALL_PLAYER_EMPTYHEAD:
                         RBUT_Tool_GPlayerP.Image = RBUT_Tool_GPlayer_TVP.Image;
                     break;
                 }
@@ -101,7 +101,7 @@ namespace BasketCadX
 			if (m_IsSelecting) ToglieSelezione();
 			EnableSpline(false);
 			Editor_Tool_Button_SetNotChecked();
-			DPIC.CurrentDiagTool = DrawPic.eDIAG_TOOL.g_player;
+			DPIC.CurrentDiagTool = DrawPic.eDIAG_TOOL.TOOL_GPLAYER;
 			DPIC.CurrentPlay = m_current_g_playerg;
 			RBUT_Tool_GPlayerP.Checked = true;
 			Editor_Tool_Button_SetNotChecked();
@@ -125,66 +125,66 @@ namespace BasketCadX
 		private void RBUT_Tool_GPlayer_TNP_Click(System.Object sender, System.EventArgs e)
 		{
 			if (m_IsSelecting) ToglieSelezione();
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.g_t, false);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.SMALL_PLAYER, false);
 			RBUT_Tool_GPlayerP_Click(sender, e);
-            CurrentPlayP = DrawPic.ePLAYER.g_t;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.g_t;
+            CurrentPlayP = DrawPic.ePLAYER.SMALL_PLAYER;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.SMALL_PLAYER;
 			// This repaints the ribbon so the new button icon shows right away.
 			ribbon2.Invalidate();
 		}
         private void RBUT_Tool_GPlayer_TVP_Click(System.Object sender, System.EventArgs e)
         {
             if (m_IsSelecting) ToglieSelezione();
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.g_c, false);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.SMALL_PLAYER_EMPTYHEAD, false);
             RBUT_Tool_GPlayerP_Click(sender, e);
-            CurrentPlayP = DrawPic.ePLAYER.g_c;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.g_c;
+            CurrentPlayP = DrawPic.ePLAYER.SMALL_PLAYER_EMPTYHEAD;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.SMALL_PLAYER_EMPTYHEAD;
             ribbon2.Invalidate();
         }
         private void RBUT_Tool_GPlayer_BiP_Click(System.Object sender, System.EventArgs e)
         {
             if (m_IsSelecting) ToglieSelezione();
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.g_A, false);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.SMALL_PLAYER_BICOLOR, false);
             RBUT_Tool_GPlayerP_Click(sender, e);
-            CurrentPlayP = DrawPic.ePLAYER.g_A;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.g_A;
+            CurrentPlayP = DrawPic.ePLAYER.SMALL_PLAYER_BICOLOR;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.SMALL_PLAYER_BICOLOR;
             ribbon2.Invalidate();
         }
 
         private void RBUT_Tool_GPlayer_MultiP_Click(System.Object sender, System.EventArgs e)
         {
             if (m_IsSelecting) ToglieSelezione();
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.g_AC, false);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1, false);
             RBUT_Tool_GPlayerP_Click(sender, e);
-            CurrentPlayP = DrawPic.ePLAYER.g_AC;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.g_AC;
+            CurrentPlayP = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1;
             ribbon2.Invalidate();
         }
         private void RBUT_Tool_GPlayer_Multi2P_Click(System.Object sender, System.EventArgs e)
         {
             if (m_IsSelecting) ToglieSelezione();
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.g_C, false);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1_EMPTYHEAD, false);
             RBUT_Tool_GPlayerP_Click(sender, e);
-            CurrentPlayP = DrawPic.ePLAYER.g_C;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.g_C;
+            CurrentPlayP = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1_EMPTYHEAD;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1_EMPTYHEAD;
             ribbon2.Invalidate();
         }
         private void RBUT_Tool_GPlayer_Multi3P_Click(System.Object sender, System.EventArgs e)
         {
             if (m_IsSelecting) ToglieSelezione();
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.g_C3, false);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY2, false);
             RBUT_Tool_GPlayerP_Click(sender, e);
-            CurrentPlayP = DrawPic.ePLAYER.g_C3;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.g_C3;
+            CurrentPlayP = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY2;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY2;
             ribbon2.Invalidate();
         }
         private void RBUT_Tool_GPlayer_Multi4P_Click(System.Object sender, System.EventArgs e)
         {
             if (m_IsSelecting) ToglieSelezione();
-            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.g_CC, false);
+            RibbonGPlayerSottomenuClick(DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY2_EMPTYHEAD, false);
             RBUT_Tool_GPlayerP_Click(sender, e);
-            CurrentPlayP = DrawPic.ePLAYER.g_CC;
-            DPIC.CurrentPlay = DrawPic.ePLAYER.g_CC;
+            CurrentPlayP = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY2_EMPTYHEAD;
+            DPIC.CurrentPlay = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY2_EMPTYHEAD;
             ribbon2.Invalidate();
         }
 

@@ -15,15 +15,15 @@ namespace BasketCadX {
 			DPIC = new DrawPic();
 			DPIC.CurrentDiagTool	= DrawPic.eDIAG_TOOL.TL_SELECT;
 			DPIC.CurrentOrientamento= DrawPic.eORIENTAMENTO.O_NORMAL;
-			DPIC.CurrentObject		= DrawPic.eOBJECT.OBJ_PALLINO;
+			DPIC.CurrentObject		= DrawPic.eOBJECT.obj_AP0;
 			DPIC.IsToolInProgress	= false;
 			DPIC.HighLightColor		= Color.Orange;
 			DPIC.HighLightColor2	= Color.Green;
 
-			DPIC.CurrentCampo		= DrawPic.eCAMPO.CAMPO_FULL;
-			DPIC.CurrentCampoSize	= DrawPic.eCAMPOSIZE.CAMPO_SIZE_FULL;
-			DPIC.CurrentCampoType	= DrawPic.eCAMPOTYPE.CAMPOTYPE_GIOCATORI;
-			DPIC.CurrentCampoTypeColor = DrawPic.eCAMPOTYPECOLOR.CAMPOCOLOR_BIANCOCELESTE;
+			DPIC.CurrentCampo		= DrawPic.eCAMPO.fiba;
+			DPIC.CurrentCampoSize	= DrawPic.eCAMPOSIZE.big;
+			DPIC.CurrentCampoType	= DrawPic.eCAMPOTYPE.attacco;
+			DPIC.CurrentCampoTypeColor = DrawPic.eCAMPOTYPECOLOR.world;
 
 			DPIC.HasPalazzetto		= false;
 			DPIC.HasDoppieLinee		= false;
@@ -256,11 +256,9 @@ namespace BasketCadX {
 		}
 		private void ArrowMenuClick(object sender, System.EventArgs e)
 		{
-			String s = sender.ToString();
-			// sender.ToString() on a MenuItem includes a type-name prefix ahead of the caption;
-			// skipping 52 characters leaves only the caption, so this depends on that exact prefix
-			// length and breaks if the prefix text changes.
-			String o = s.Substring(52);
+			// The caption is read from the MenuItem itself: its ToString() puts a type-name prefix
+			// ahead of the caption, whose length differs between runtimes.
+			String o = ((MenuItem)sender).Text;
 			// The match is on the English caption, so a translated submenu caption would match no
 			// case and leave ExtOrient unchanged, while the object is still marked changed and
 			// repainted.
@@ -405,10 +403,9 @@ namespace BasketCadX {
 		}
 		private void GPlayerMenuClick(object sender, System.EventArgs e)
 		{
-			String grS = sender.ToString();
-			// Same 52-character prefix skip as the arrow menu; the caption left over must be a
-			// bare integer from the Degrees submenu, or int.Parse throws FormatException.
-			grS = grS.Substring(52);
+			// The caption, read as in the arrow menu, must be a bare integer from the Degrees
+			// submenu, or int.Parse throws FormatException.
+			String grS = ((MenuItem)sender).Text;
 			grS = grS.Trim();
 			int g = int.Parse(grS);
 
@@ -419,8 +416,7 @@ namespace BasketCadX {
 		}
 		private void GPlayerMenu2Click(object sender, System.EventArgs e)
 		{
-			String s = sender.ToString();
-			s = s.Substring(52);
+			String s = ((MenuItem)sender).Text;
 			s = s.Trim();
 			// Takes the first two characters of the caption, e.g. "7 - E3" gives "7 " then 7 after
 			// Trim, and "12 - SW" gives 12. This needs every index below 100 and the caption to
@@ -438,8 +434,7 @@ namespace BasketCadX {
 		}
 		private void GPlayerMenu3Click(object sender, System.EventArgs e)
 		{
-			String s = sender.ToString();
-			s = s.Substring(52);
+			String s = ((MenuItem)sender).Text;
 			// Captions here are only in English and must match these case labels exactly; an
 			// unmatched caption leaves TipoPlayer unchanged but still rebuilds and marks the
 			// diagram changed.
@@ -659,60 +654,60 @@ namespace BasketCadX {
 				ToglieSelezione();
 			// The selection is dropped before choosing an object type, so the new type isn't
 			// applied to a selected object.
-			RibbonObjSottomenuClick(DrawPic.eOBJECT.OBJ_ARROW_1);
+			RibbonObjSottomenuClick(DrawPic.eOBJECT.obj_APC0);
 				
 		}
 		private void RBUT_OBJ_AG_Click(object sender, System.EventArgs e)
 		{
 			if (m_IsSelecting)
 				ToglieSelezione();
-			RibbonObjSottomenuClick(DrawPic.eOBJECT.OBJ_ARROW_2);
+			RibbonObjSottomenuClick(DrawPic.eOBJECT.obj_APC1);
 		
 		}
 		private void RBUT_OBJ_ACerchioP_Click(object sender, System.EventArgs e)
 		{
 			if (m_IsSelecting)
 				ToglieSelezione();
-			RibbonObjSottomenuClick(DrawPic.eOBJECT.OBJ_SYMBOL_CERCHIOBIANCO);
+			RibbonObjSottomenuClick(DrawPic.eOBJECT.obj_AGC0);
 	
 		}
 		private void RBUT_OBJ_ACerchioG_Click(object sender, System.EventArgs e)
 		{
 			if (m_IsSelecting)
 				ToglieSelezione();
-			RibbonObjSottomenuClick(DrawPic.eOBJECT.OBJ_SYMBOL_CERCHIOBIANCOBIG);	
+			RibbonObjSottomenuClick(DrawPic.eOBJECT.obj_AGC1);	
 		}
 		private void RBUT_OBJ_CP_Click(object sender, System.EventArgs e)
 		{
 			if (m_IsSelecting)
 				ToglieSelezione();
-			RibbonObjSottomenuClick(DrawPic.eOBJECT.OBJ_PALLINO);
+			RibbonObjSottomenuClick(DrawPic.eOBJECT.obj_AP0);
 	
 		}
 		private void RBUT_OBJ_CG_Click(object sender, System.EventArgs e)
 		{
 			if (m_IsSelecting)
 				ToglieSelezione();
-			RibbonObjSottomenuClick(DrawPic.eOBJECT.OBJ_PALLINO_BIG);	
+			RibbonObjSottomenuClick(DrawPic.eOBJECT.obj_AP1);	
 		}
 		private void RBUT_OBJ_CCerchioP_Click(object sender, System.EventArgs e)
 		{
 			if (m_IsSelecting)
 				ToglieSelezione();
-			RibbonObjSottomenuClick(DrawPic.eOBJECT.OBJ_SYMBOL_CERCHIO);
+			RibbonObjSottomenuClick(DrawPic.eOBJECT.obj_AG0);
 	
 		}
 		private void RBUT_OBJ_CCerchioG_Click(object sender, System.EventArgs e)
 		{
 			if (m_IsSelecting)
 				ToglieSelezione();
-			RibbonObjSottomenuClick(DrawPic.eOBJECT.OBJ_SYMBOL_CERCHIOBIG);	
+			RibbonObjSottomenuClick(DrawPic.eOBJECT.obj_AG1);	
 		}
 		private void RBUT_OBJ_RotOraP_Click(object sender, System.EventArgs e)
 		{
 			if (m_IsSelecting)
 				ToglieSelezione();
-			RibbonObjSottomenuClick(DrawPic.eOBJECT.OBJ_SYMBOL_VIA);
+			RibbonObjSottomenuClick(DrawPic.eOBJECT.obj_ROT_ORA0);
 		}
 	}
 }

@@ -136,7 +136,7 @@ namespace BasketCadX
             if (m_IsSelecting) ToglieSelezione();
             Editor_Tool_Button_SetNotChecked();
             Editor_Tool_Button_SetNotChecked();
-            DPIC.CurrentDiagTool = DrawPic.eDIAG_TOOL.tool_OBJECT;
+            DPIC.CurrentDiagTool = DrawPic.eDIAG_TOOL.TL_OBJECT;
             RBUT_Tool_Object.Checked = true;
             DPIC.CurrentObject = obj;
             SetRibbonImageObj();
@@ -302,7 +302,7 @@ namespace BasketCadX
                 // page, before moving on to another frame.
                 if (StringToPrint != "")
                 {
-                    if (DPIC.CurrentCampoType != DrawPic.eCAMPO_TYPE.campo_INTERO)
+                    if (DPIC.CurrentCampoType != DrawPic.eCAMPOTYPE.orizzontale)
                     {
                         PictWidth = PicCampo.Width;
                         PictLeft = Lmargin;
@@ -315,7 +315,7 @@ namespace BasketCadX
                     PictLeft = Lmargin;
                     PictTop = Tmargin;
 
-                    if (DPIC.CurrentCampoType != DrawPic.eCAMPO_TYPE.campo_INTERO)
+                    if (DPIC.CurrentCampoType != DrawPic.eCAMPOTYPE.orizzontale)
                         stampaTesto(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref Numfrm, ref chars, ref lines, PageRelativeHeight);
                     else
                         stampaTesto2(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref Numfrm, ref chars, ref lines, PageRelativeHeight);
@@ -376,7 +376,7 @@ namespace BasketCadX
 
                 if (!string.IsNullOrEmpty(m_TextOBJ.TextObj))
                 {
-                    if (DPIC.CurrentCampoType != DrawPic.eCAMPO_TYPE.campo_INTERO)
+                    if (DPIC.CurrentCampoType != DrawPic.eCAMPOTYPE.orizzontale)
                         stampaTesto(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref Numfrm, ref chars, ref lines, PageRelativeHeight);
                     else
                         stampaTesto2(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref Numfrm, ref chars, ref lines, PageRelativeHeight);
@@ -427,6 +427,27 @@ namespace BasketCadX
 
             var myBrush = new SolidBrush(Color.FromArgb(255, 0, 0, 255));
             e.Graphics.DrawString(m_DIAG.Doc_Titolo, titleFont, myBrush, l, sf);
+        }
+
+        private void stampaDiag(Object sender, PrintPageEventArgs e, ref int PictWidth, ref int PictHeight, ref int PictLeft, ref int PictTop,
+            ref int Lmargin, ref int Rmargin, ref int Tmargin, ref int Bmargin, ref Rectangle R, ref Int32 delta_T, ref int PictTop2)
+        {
+            // The current frame is printed at the left margin, at the court's size, from PictTop
+            // (the top margin on the first block of a page).
+            if (PictTop == 0) PictTop = Tmargin;
+            PictLeft = Lmargin;
+            PictWidth = PicCampo.Width;
+            PictHeight = PicCampo.Height;
+            R = new Rectangle(PictLeft, PictTop, PictWidth, PictHeight);
+
+            var stato = e.Graphics.Save();
+            e.Graphics.SetClip(R);
+            e.Graphics.TranslateTransform(PictLeft, PictTop);
+            m_DIAG.Draw(e.Graphics, m_DIAG.CurrentFrame, 0);
+            e.Graphics.Restore(stato);
+
+            // The next block starts one gap below the image.
+            PictTop2 = PictTop + PictHeight + delta_T;
         }
 
         private void stampaTesto(Object sender, PrintPageEventArgs e, ref int PictWidth, ref int PictHeight, ref int PictLeft, ref int PictTop,

@@ -8,21 +8,6 @@ using System.Windows.Forms;
 using System.Net.Mail;
 
 
-using BasketCadX.Tools;
-using BasketCadX.Base;
-using BasketCadX.Controller;
-using BasketCadX.Details;
-using BasketCadX.Export.IMP;
-using BasketCadX.Export.PDF;
-using BasketCadX.Export.SQL;
-using BasketCadX.Export.TIFF;
-using BasketCadX.Export.DXF;
-using BasketCadX.Utility;
-using BasketCadX.Exercises;
-using BasketCadX.Export.HTML;
-using BasketCadX.Move;
-using BasketCadX.Move.Player;
-using BasketCadX.Export.PNG;
 
 namespace BasketCadX
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Basket;
-using Basket.BasketControls;
-using Basket.BasketConstants;
 using Basket.BasketTools;
 
 namespace BasketCadX

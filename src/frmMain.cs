@@ -43,14 +43,14 @@ namespace BasketCadX
 
 		public bool m_IsAniToRebuild = true;
 		public bool m_HasParquet = true;
-		public Basket.BasketTools.DrawPic.ePLAYER CurrentPlayG = DrawPic.ePLAYER.eNG;
-		public Basket.BasketTools.DrawPic.ePLAYER CurrentPlayP = DrawPic.ePLAYER.eNP;
+		public Basket.BasketTools.DrawPic.ePLAYER CurrentPlayG = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1;
+		public Basket.BasketTools.DrawPic.ePLAYER CurrentPlayP = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1;
 
 		private string m_current_filename = "";
 		private string m_current_file = "";
 		private int m_CurrentFrame = 0;
-		private Basket.BasketTools.DrawPic.ePLAYER m_current_g_playerg = DrawPic.ePLAYER.eNG;
-		private Basket.BasketTools.DrawPic.ePLAYER m_current_g_player = DrawPic.ePLAYER.eNP;
+		private Basket.BasketTools.DrawPic.ePLAYER m_current_g_playerg = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1;
+		private Basket.BasketTools.DrawPic.ePLAYER m_current_g_player = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1;
 		private Ribbon ribbon2;
 		private RibbonTab RTAB_File;
 		private System.Windows.Forms.RibbonPanel RPAN_Campo;
@@ -259,8 +259,8 @@ namespace BasketCadX
 			m_DIAG.m_IsCampoCaricato = false;
 			Prepara_DIAG();
 
-			CurrentPlayP = DrawPic.ePLAYER.eNP;
-			CurrentPlayG = DrawPic.ePLAYER.eNG;
+			CurrentPlayP = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1;
+			CurrentPlayG = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1;
 
 			SetRibbonCurrentOrientamentoChecked();
 			// These ribbon boxes start at 0 degrees and player number 1 for every player type.
@@ -278,7 +278,7 @@ namespace BasketCadX
 			// The normal orientation is set both on the ribbon button and on DPIC so the checked
 			// button matches the drawing state.
 			RBUT_ArrowSetup_Orient_Normale.Checked = true;
-			DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.eNORMALE;
+			DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_NORMAL;
 
 			IO_Initialize();
 			// The main form stays hidden while the language dialog is open modally. It is shown
