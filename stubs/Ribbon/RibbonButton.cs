@@ -120,6 +120,13 @@ namespace System.Windows.Forms
                 face.TextAlign = ContentAlignment.MiddleCenter;
             }
             Ribbon.ShowChecked(face, isChecked);
+            // A button with no caption shows its frame, so a blank placeholder icon still shows
+            // where to press.
+            if (face.Text.Length == 0 && !isChecked)
+            {
+                face.FlatAppearance.BorderSize = 1;
+                face.FlatAppearance.BorderColor = Ribbon.BorderColor;
+            }
             if (IsSplit && arrow == null)
             {
                 arrow = Ribbon.NewFlatButton();
