@@ -470,7 +470,7 @@ namespace BasketCadX
             // gap away from it; the width is what is left of the margin width.
             var r1 = new RectangleF(PictLeft + PictWidth + delta_T / 2, PictTop,
                 e.MarginBounds.Width - (PictLeft + PictWidth + delta_T / 2), e.MarginBounds.Height);
-            var s = new SizeF(e.MarginBounds.Width, e.MarginBounds.Height - f.GetHeight(e.Graphics));
+            var s = new SizeF(r1.Width, e.MarginBounds.Height - f.GetHeight(e.Graphics));
 
             sf.Trimming = StringTrimming.Word;
 
@@ -486,7 +486,7 @@ namespace BasketCadX
                     e.MarginBounds.Width - (PictLeft + PictWidth + delta_T / 2), PageRelativeHeight - PictTop);
 
                 // Take s = size of the measuring box
-                s = new SizeF(e.MarginBounds.Width, PageRelativeHeight - PictTop - f.GetHeight(e.Graphics));
+                s = new SizeF(r1.Width, PageRelativeHeight - PictTop - f.GetHeight(e.Graphics));
 
                 // Take chracter extent and Set it equal to the number of lines
                 // the measure string returns this.

@@ -238,7 +238,7 @@ namespace BasketCadX
             if (this.PicCampo.Visible)
             {
                 // The court is rebuilt first so that Invalidate repaints with the new background.
-                this.CaricaCampo(true);
+                this.CaricaCampo(false);
                 this.PicCampo.Invalidate();
             }
         }
@@ -253,7 +253,7 @@ namespace BasketCadX
             this.RBUT_Parquet_No.Checked = true;
             if (this.PicCampo.Visible)
             {
-                this.CaricaCampo(true);
+                this.CaricaCampo(false);
                 this.PicCampo.Invalidate();
             }
         }
