@@ -85,11 +85,16 @@ namespace BasketCadX
                 bAfterFirst = false;
                 RBUTL_First_Click(sender, e);
                 // A new preview dialog is created on each click. It is bound to the shared
-                // PrintDocument1.
+                // PrintDocument1. Mono's preview puts its own controller into the document (or
+                // prints through one left there by the print dialog) and never puts the earlier
+                // one back, so the preview gets a plain one and Print gets its own back after.
                 PrintPreviewDialog PrintPreviewDlg = new PrintPreviewDialog();
                 PrintPreviewDlg.Document = PrintDocument1;
                 PrintPreviewDlg.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+                System.Drawing.Printing.PrintController Precedente = PrintDocument1.PrintController;
+                PrintDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
                 PrintPreviewDlg.ShowDialog();                
+                PrintDocument1.PrintController = Precedente;
             }
         }
 

@@ -328,6 +328,9 @@ namespace BasketCadX
 			// exports can be larger or smaller than the view.
 			Bitmap bmp = new Bitmap(width_pic, height_pic);
 			Graphics g = Graphics.FromImage(bmp);
+			// Bitmap.Save opens the name natively: under Mono's MONO_IOMAP only the full path has its
+			// backslashes turned into slashes. On Windows the path is unchanged.
+			filename_to_save = System.IO.Path.GetFullPath(filename_to_save);
 
 			// passo per draw in quanto non devo modificare il frame corrente
 			m_DIAG.Draw(g, frame_to_save, 0);

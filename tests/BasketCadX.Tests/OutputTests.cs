@@ -77,6 +77,44 @@ namespace BasketCadX.Tests
 			});
 		}
 
+		// Mono's preview and print dialog each put their own controller into PrintDocument1.
+		[Fact]
+		public void PrintAndPreviewEachGoWhereTheyBelongWhicheverRanBefore()
+		{
+			Ui.Run(f =>
+			{
+				ThreeFrames(f, "Attacco", "BIG");
+				var printer = new PreviewPrintController();
+				Ui.Get<PrintDocument>(f, "PrintDocument1").PrintController = printer;
+				var dialog = Ui.Get<PrintDialog>(f, "PrintDialog1");
+				Func<int> print = () =>
+				{
+					Ui.Answer(d => { if (d != Ui.Get<Form>(dialog, "form")) return false; Ui.Get<Button>(dialog, "accept_button").PerformClick(); return true; });
+					Ui.Click(f, "RBUT_Print_Click");
+					return printer.GetPreviewPageInfo().Length;
+				};
+				Func<int> preview = () =>
+				{
+					int shown = -1;
+					Ui.Answer(d =>
+					{
+						var p = d as PrintPreviewDialog;
+						var info = p == null ? null : Ui.Get<PreviewPageInfo[]>(p.PrintPreviewControl, "page_infos");
+						if (info == null) return false;
+						shown = info.Length;
+						p.Close();
+						return true;
+					});
+					Ui.Click(f, "RBUT_Preview_Click");
+					return shown;
+				};
+				int pages = preview();
+				Assert.True(pages > 0);
+				Assert.Equal(pages, print());
+				Assert.Equal(pages, preview());
+			});
+		}
+
 		[Theory]
 		[InlineData("Attacco", "BIG")]
 		[InlineData("Orizzontale", "SMALL")]
@@ -97,6 +135,9 @@ namespace BasketCadX.Tests
 			});
 		}
 
+		// Where an export lands when only a name is typed in the dialog, which opens in the images folder.
+		static string Images { get { return Path.Combine(Ui.Dir, "basket_workspace", "images"); } }
+
 		[Fact]
 		public void ExportOfCurrentFrameWritesThatFrame()
 		{
@@ -104,10 +145,9 @@ namespace BasketCadX.Tests
 			{
 				ThreeFrames(f, "Attacco", "BIG");
 				Ui.Click(f, "RBUTL_Previous_Click");
-				string path = Path.Combine(Ui.Dir, "play.png");
-				Ui.Answer(Ui.File(Ui.Get<SaveFileDialog>(f, "saveImages"), path));
+				Ui.Answer(Ui.File(Ui.Get<SaveFileDialog>(f, "saveImages"), "play.png"));
 				Ui.Click(f, "RBUT_Export_Image_CurrentFrame_Click");
-				using (var b = new Bitmap(path))
+				using (var b = new Bitmap(Path.Combine(Images, "play.png")))
 				{
 					Assert.Equal(Ui.Get<PictureBox>(f, "PicCampo").Size, b.Size);
 					Assert.Equal(new[] { false, true, false }, Colours.Select(c => Ui.Near(b, 100, 100, c, 3, 40)));
@@ -125,12 +165,12 @@ namespace BasketCadX.Tests
 			Ui.Run(f =>
 			{
 				ThreeFrames(f, "Attacco", "BIG");
-				Ui.Answer(Ui.File(Ui.Get<SaveFileDialog>(f, "saveImages"), Path.Combine(Ui.Dir, "play." + ext)));
+				Ui.Answer(Ui.File(Ui.Get<SaveFileDialog>(f, "saveImages"), "play." + ext));
 				Ui.Click(f, "RBUT_Export_Image_AllFrame_Click");
 				var format = new[] { ImageFormat.Jpeg, ImageFormat.Png, ImageFormat.Bmp, ImageFormat.Tiff }[new[] { "jpg", "png", "bmp", "tif" }.ToList().IndexOf(ext)];
-				Assert.Equal(new[] { "play_001." + ext, "play_002." + ext, "play_003." + ext }, Directory.GetFiles(Ui.Dir).Select(Path.GetFileName).OrderBy(n => n));
+				Assert.Equal(new[] { "play_001." + ext, "play_002." + ext, "play_003." + ext }, Directory.GetFiles(Images).Select(Path.GetFileName).OrderBy(n => n));
 				for (int i = 0; i < 3; i++)
-					using (var b = new Bitmap(Path.Combine(Ui.Dir, "play_00" + (i + 1) + "." + ext)))
+					using (var b = new Bitmap(Path.Combine(Images, "play_00" + (i + 1) + "." + ext)))
 					{
 						Assert.Equal(format.Guid, b.RawFormat.Guid);
 						Assert.Equal(Colours.Select((c, k) => k == i), Colours.Select(c => Ui.Near(b, 100, 100, c, 3, 40)));
