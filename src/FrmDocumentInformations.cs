@@ -39,7 +39,7 @@ namespace BasketCadX
                 LblDocumentSubject.Text = "Soggetto :";
             }
 
-            Btn_Cancel.Focus();
+            ActiveControl = Btn_Cancel;
         }
     }
 }

@@ -21,11 +21,10 @@ namespace BasketCadX
 
             if (GetFileNameExportImage(ref m_CurrentImagesDir, ref StrImgFileName, ref StrDir))
             {
-                // The extension is taken as the last four characters, dot included, so "play.png"
-                // gives ".png" and the base path "play". A longer extension such as ".jpeg" would
-                // be split as "jpeg" / ".jpeg" minus one character.
-                string Estensione = StrImgFileName.Substring(StrImgFileName.Length - 4);
-                string StrPath    = StrImgFileName.Substring(0, StrImgFileName.Length - 4);
+                // The extension is taken with its dot, so "play.png" gives ".png" and the base path
+                // "play", and "play.jpeg" gives ".jpeg" and "play".
+                string Estensione = System.IO.Path.GetExtension(StrImgFileName);
+                string StrPath    = StrImgFileName.Substring(0, StrImgFileName.Length - Estensione.Length);
                 string sNum       = "000";              
               
                 // Frames are numbered from 1 to TotFrame inclusive, and each one is written to its
@@ -95,6 +94,7 @@ namespace BasketCadX
                 PrintDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
                 PrintPreviewDlg.ShowDialog();                
                 PrintDocument1.PrintController = Precedente;
+                PrintPreviewDlg.Dispose();
             }
         }
 
@@ -232,8 +232,8 @@ namespace BasketCadX
                 frm.txtDoc_Autore.Text      = m_DIAG.Doc_Autore;
                 frm.txtDoc_Descrizione.Text = m_DIAG.Doc_Descrizione;
                 
-                // The dialog is shown modal and its result is not read, so the edited fields are
-                // not copied back to m_DIAG here.
+                // The dialog is shown modal and its result is not read here: its OK button copies
+                // the edited fields back to m_DIAG.
                 DialogResult result = frm.ShowDialog(this);
                 
                 // A form shown with ShowDialog is not disposed when it closes, so it is disposed
@@ -254,9 +254,9 @@ namespace BasketCadX
                 {
                     FrmFrameTxt frm = new FrmFrameTxt();
                     frm.TxtFrame.Text = m_TextOBJ.TextObj;
-                    frm.TxtFrame.SelectionStart = m_frm_text.TxtFrame.TextLength;
+                    frm.TxtFrame.SelectionStart = frm.TxtFrame.TextLength;
                     frm.TxtFrame.SelectionLength = 0;
-                    frm.Opacity = 50d;
+                    frm.Opacity = 0.5d;
                     frm.ShowDialog(this);
 
                     // After the modal window closes, every text object of the current frame
@@ -269,7 +269,7 @@ namespace BasketCadX
                         }
                     }
 
-                    m_frm_text.Dispose();
+                    frm.Dispose();
                 }
             }
         }
@@ -387,6 +387,9 @@ namespace BasketCadX
             }
 
             SetSelectToolChecked();
+
+            // The only frame of a document is kept: there would be no frame left to show.
+            if (m_DIAG.TotFrame == 1) return;
 
             // After removal, the frame that followed takes over the current number, unless the
             // removed frame was the last one.

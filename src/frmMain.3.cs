@@ -33,7 +33,7 @@ namespace BasketCadX
                 switch (DPIC.CurrentPlay)
                 {
                     case DrawPic.ePLAYER.BIG_PLAYER_BICOLOR:
-                        RBUT_Tool_GPlayerG.Image = RBUT_Tool_GPlayer_BiP.Image;
+                        RBUT_Tool_GPlayerG.Image = RBUT_Tool_GPlayer_BiG.Image;
                     break;
                     case DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1:
                         RBUT_Tool_GPlayerG.Image = RBUT_Tool_GPlayer_MultiG.Image;
@@ -64,7 +64,7 @@ namespace BasketCadX
                 switch (DPIC.CurrentPlay)
                 {
                     case DrawPic.ePLAYER.SMALL_PLAYER_BICOLOR:
-                        RBUT_Tool_GPlayerP.Image = RBUT_Tool_GPlayer_BiG.Image;
+                        RBUT_Tool_GPlayerP.Image = RBUT_Tool_GPlayer_BiP.Image;
                     break;
                     case DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1:
                         RBUT_Tool_GPlayerP.Image = RBUT_Tool_GPlayer_MultiP.Image;
@@ -336,7 +336,7 @@ namespace BasketCadX
 			m_DIAG.Draw(g, frame_to_save, 0);
 
 			// Cerco il formato dell'immagine da esportare
-			string ext = filename_to_save.Substring(filename_to_save.Length - 3);
+			string ext = System.IO.Path.GetExtension(filename_to_save).TrimStart('.');
 			ext = ext.ToUpper();
 			switch (ext) {
 				case "BMP":
@@ -346,9 +346,11 @@ namespace BasketCadX
 					bmp.Save(filename_to_save, System.Drawing.Imaging.ImageFormat.Png);
 					break;
 				case "JPG":
+				case "JPEG":
 					bmp.Save(filename_to_save, System.Drawing.Imaging.ImageFormat.Jpeg);
 					break;
 				case "TIF":
+				case "TIFF":
 					bmp.Save(filename_to_save, System.Drawing.Imaging.ImageFormat.Tiff);
 					break;
 			}
@@ -441,13 +443,13 @@ namespace BasketCadX
 
 
 		/// <summary>
-		/// The working, document and image folders all sit under the process's current directory,
-		/// which is not always the executable's folder. Each one is created if missing before it is
-		/// stored for later use.
+		/// The working, document and image folders all sit under the executable's folder, wherever
+		/// the program was started from. Each one is created if missing before it is stored for
+		/// later use.
 		/// </summary>
 		private void IO_Initialize()
 		{
-			m_CurrentEXEDir = System.IO.Directory.GetCurrentDirectory();
+			m_CurrentEXEDir = Application.StartupPath;
 			BasketDirectoryAndFiles clsFDIR = new BasketDirectoryAndFiles(CurrentEXEDir);
 			m_CurrentBWSDir = m_CurrentEXEDir + "\\" + clsFDIR.DIR_Worspace;
 			clsFDIR.TestEsisitenzaDirConCreazione(m_CurrentEXEDir, m_CurrentBWSDir, true);
@@ -627,8 +629,9 @@ namespace BasketCadX
         #region "New or Close"
         /// <summary>
         /// If the document has changed, this asks whether to save before closing. m_IsSaveAs
-        /// chooses between the "never saved" and "modified" messages. The document is closed
-        /// whatever the answer and the save outcome, and the method always returns true.
+        /// chooses between the "never saved" and "modified" messages. A save that is answered Yes
+        /// but not done (its dialog cancelled) keeps the document and returns false; otherwise the
+        /// document is closed and the method returns true.
         /// </summary>
         private bool TestDocumentoCorrente(object sender, System.EventArgs e)
         {
@@ -656,7 +659,10 @@ namespace BasketCadX
 					"Nuova Documento", // title
 					MessageBoxButtons.YesNo, 
 					MessageBoxIcon.Asterisk) ==	DialogResult.Yes)
+				{
 					RBUT_Save_Click(sender, e);
+					if (m_IsChanged) return false;
+				}
 
             }
             Base_Close();

@@ -499,7 +499,7 @@ namespace BasketCadX {
 			SetSelectToolChecked();
 
 			// Jumps only when not already on the last frame. Unlike the other frame buttons, it
-			// neither refreshes the total-frame box nor the text window.
+			// does not refresh the total-frame box, which a jump leaves unchanged.
 			if (m_CurrentFrame < m_DIAG.TotFrame)
 			{
 				m_CurrentFrame = m_DIAG.TotFrame;
@@ -516,6 +516,7 @@ namespace BasketCadX {
 					m_TextOBJ = new OBJ_DIAGTEXT(m_CurrentFrame, "");
 					m_DIAG.Add(m_TextOBJ);
 				}
+				if (m_frm_text.Visible)	m_frm_text.TxtFrame.Text = m_TextOBJ.TextObj; 
 			}
 		}
 		// ---------------------------------------------

@@ -195,7 +195,7 @@ namespace BasketCadX
                     RBUT_Tool_Object.SmallImage = this.RBUT_OBJ_RotOraG.SmallImage;
                     break;
                 case DrawPic.eOBJECT.obj_S0:
-                    RBUT_Tool_Object.SmallImage = this.RBUT_OBJ_SlowG.SmallImage;
+                    RBUT_Tool_Object.SmallImage = this.RBUT_OBJ_SlowP.SmallImage;
                     break;
                 case DrawPic.eOBJECT.obj_S1:
                     RBUT_Tool_Object.SmallImage = this.RBUT_OBJ_SlowG.SmallImage;
@@ -336,11 +336,12 @@ namespace BasketCadX
                     // the gap, so the next frame is placed below it.
                     PictTop = Numfrm;
 
+                    // The last frame's text is done: the job ends below, where its state is reset.
                     if ((m_DIAG.CurrentFrame == m_DIAG.TotFrame))
                     {
                         e.HasMorePages = false;
                         bStop = true;
-                        return;
+                        break;
                     }
                 }
 
@@ -427,6 +428,7 @@ namespace BasketCadX
 
             var myBrush = new SolidBrush(Color.FromArgb(255, 0, 0, 255));
             e.Graphics.DrawString(m_DIAG.Doc_Titolo, titleFont, myBrush, l, sf);
+            myBrush.Dispose(); sf.Dispose(); titleFont.Dispose(); f.Dispose();
         }
 
         private void stampaDiag(Object sender, PrintPageEventArgs e, ref int PictWidth, ref int PictHeight, ref int PictLeft, ref int PictTop,

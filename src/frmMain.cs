@@ -313,6 +313,10 @@ namespace BasketCadX
 
 		private void RBUT_New_Click(object sender, System.EventArgs e)
 		{
+			// The current document is checked first; a save it asks for and that is not done
+			// leaves the document and the court as they are.
+			if (!TestDocumentoCorrente(sender, e)) return;
+
 			// The scroll bar and court are hidden while the new court is built. This avoids
 			// painting a half-built court, and the scroll bar is shown again only if the new court
 			// needs it.
@@ -325,9 +329,6 @@ namespace BasketCadX
 			// is computed from this offset.
 			PicCampo.Top = 144;
 
-			// The current document is checked before the court is rebuilt, because determinaCampo
-			// and CaricaCampo(true) replace what is on screen.
-			TestDocumentoCorrente(sender, e);
 			determinaCampo();
 			CaricaCampo(true);
 			PicCampo.Invalidate();
@@ -372,8 +373,8 @@ namespace BasketCadX
 		private void RBUT_Open_Click(object sender, System.EventArgs e)
 		{
 			// The current document is checked before the file dialog opens, so the user handles it
-			// before choosing another file.
-			TestDocumentoCorrente(sender, e);
+			// before choosing another file; a save it asks for and that is not done stops here.
+			if (!TestDocumentoCorrente(sender, e)) return;
 			String filename = "";
 			String file = "";
 			String tempdir = m_CurrentDocsDir;
@@ -418,7 +419,7 @@ namespace BasketCadX
 					// text object belongs to that frame.
 					RBUTL_First_Click(RBUTL_First, e);
 
-					this.Text = TITLE_BAR_FIRST_PART + " :  " + (m_DIAG.Doc_Titolo.Trim() != null ? m_DIAG.Doc_Titolo.Trim() + "  [" + m_current_file + "]" : m_current_file);
+					this.Text = TITLE_BAR_FIRST_PART + " :  " + (m_DIAG.Doc_Titolo.Trim() != "" ? m_DIAG.Doc_Titolo.Trim() + "  [" + m_current_file + "]" : m_current_file);
 
 					// Every displayed frame needs a text object. One with empty text is created
 					// and added if the file has none for this frame.
@@ -467,7 +468,7 @@ namespace BasketCadX
 					m_current_file = file;
 					m_IsChanged = false;
 
-					this.Text = TITLE_BAR_FIRST_PART + " :  " + (m_DIAG.Doc_Titolo.Trim() != null ? m_DIAG.Doc_Titolo.Trim() + "  [" + m_current_file + "]" : m_current_file);
+					this.Text = TITLE_BAR_FIRST_PART + " :  " + (m_DIAG.Doc_Titolo.Trim() != "" ? m_DIAG.Doc_Titolo.Trim() + "  [" + m_current_file + "]" : m_current_file);
 
 					// After the first successful save, later saves go straight to the same file.
 					m_IsSaveAs = false;
@@ -498,7 +499,7 @@ namespace BasketCadX
 				m_current_file = file;
 				m_IsChanged = false;
 
-				this.Text = TITLE_BAR_FIRST_PART + " :  " + (m_DIAG.Doc_Titolo.Trim() != null ? m_DIAG.Doc_Titolo.Trim() + "  [" + m_current_file + "]" : m_current_file);
+				this.Text = TITLE_BAR_FIRST_PART + " :  " + (m_DIAG.Doc_Titolo.Trim() != "" ? m_DIAG.Doc_Titolo.Trim() + "  [" + m_current_file + "]" : m_current_file);
 
 				m_IsSaveAs = false;
 			}

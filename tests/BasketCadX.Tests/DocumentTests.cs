@@ -123,6 +123,7 @@ namespace BasketCadX.Tests
 		[InlineData(3, 1, "1/2", "TPLAYER|BALL|")]
 		[InlineData(3, 2, "2/2", "OPLAYER|BALL|")]
 		[InlineData(3, 3, "2/2", "OPLAYER|TPLAYER|")]
+		[InlineData(1, 1, "1/1", "OPLAYER||")]
 		public void DeletingFrameRenumbersTheFramesAfterIt(int frames, int at, string counters, string kinds)
 		{
 			Ui.Run(f =>
@@ -155,10 +156,31 @@ namespace BasketCadX.Tests
 				Note(f, "Fast break");
 				Ui.Click(f, "RBUTL_Previous_Click");
 				string shown = null;
-				Ui.Answer(Ui.Dlg<FrmFrameTxt>(d => { shown = d.TxtFrame.Text; d.Close(); }));
+				FrmFrameTxt dialog = null;
+				Ui.Answer(Ui.Dlg<FrmFrameTxt>(d => { shown = d.TxtFrame.Text; dialog = d; d.Close(); }));
 				Ui.Click(f, "RBUT_Document_Text_Click");
 				Assert.Equal("Zone press", shown);
+				Assert.True(dialog.IsDisposed);
+				Assert.False(f.m_frm_text.IsDisposed);
 				Assert.Equal("Zone press|Fast break", frmMain.m_DIAG.GetObjDiagText(1).TextObj + "|" + frmMain.m_DIAG.GetObjDiagText(2).TextObj);
+			});
+		}
+
+		[Theory]
+		[InlineData("RBUT_New_Click")]
+		[InlineData("RBUT_Open_Click")]
+		public void SaveAskedForAndCancelledKeepsTheChangedDocument(string handler)
+		{
+			Ui.Run(f =>
+			{
+				Ui.New(f);
+				Ui.Place(f, "RBUT_Tool_OPlayer_Click", 100, 300);
+				var save = Ui.Get<SaveFileDialog>(f, "savePCC");
+				Ui.Answer(Ui.Yes, d => { if (d != Ui.Get<Form>(save, "form")) return false; d.DialogResult = DialogResult.Cancel; return true; });
+				Ui.Click(f, handler);
+				Assert.Single(Ui.Pieces(1));
+				Assert.True(Ui.Get<PictureBox>(f, "PicCampo").Visible);
+				Assert.True(frmMain.m_IsChanged);
 			});
 		}
 

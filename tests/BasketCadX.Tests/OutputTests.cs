@@ -135,8 +135,27 @@ namespace BasketCadX.Tests
 			});
 		}
 
+		// The preview's own Print button prints the document straight away, with no reset before.
+		[Fact]
+		public void JobWhoseLastNoteRunsOverEndsOnFirstFrameAndLeavesNextJobWhole()
+		{
+			Ui.Run(f =>
+			{
+				ThreeFrames(f, "Attacco", "BIG");
+				frmMain.m_TextOBJ.TextObj = string.Concat(Enumerable.Repeat("screen ", 600));
+				Print(f);
+				Assert.Equal(1, frmMain.m_DIAG.CurrentFrame);
+				var doc = Ui.Get<PrintDocument>(f, "PrintDocument1");
+				var again = new PreviewPrintController();
+				doc.PrintController = again;
+				doc.Print();
+				var pages = again.GetPreviewPageInfo().Select(p => Pixels((Bitmap)p.Image)).ToArray();
+				Assert.All(Colours, c => Assert.Contains(pages, p => Shows(p, c)));
+			});
+		}
+
 		// Where an export lands when only a name is typed in the dialog, which opens in the images folder.
-		static string Images { get { return Path.Combine(Ui.Dir, "basket_workspace", "images"); } }
+		static string Images { get { return Path.Combine(Ui.Workspace, "images"); } }
 
 		[Fact]
 		public void ExportOfCurrentFrameWritesThatFrame()

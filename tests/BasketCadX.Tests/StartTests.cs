@@ -27,6 +27,16 @@ namespace BasketCadX.Tests
 			}, italian);
 		}
 
+		[Fact]
+		public void WorkspaceIsMadeInTheProgramsFolderWhereverItIsStartedFrom()
+		{
+			Ui.Run(f =>
+			{
+				Assert.True(System.IO.Directory.Exists(System.IO.Path.Combine(Ui.Workspace, "bc_documents")));
+				Assert.False(System.IO.Directory.Exists(System.IO.Path.Combine(Ui.Dir, "basket_workspace")));
+			});
+		}
+
 		[Theory]
 		[InlineData("RBUT_OPlayer_ColorBody_Click", typeof(frmSetupOPlayerColor), "CC1", 14, "RBUT_OPlayer_ColorBody", "OColor", "RBUT_Tool_OPlayer_Click", "Lime")]
 		[InlineData("RBUT_TPlayer_ColorShape_Click", typeof(frmSetupTPlayerColor), "CC3", 18, "RBUT_TPlayer_ColorShape", "TColorShape", "RBUT_Tool_TPlayer_Click", "Magenta")]

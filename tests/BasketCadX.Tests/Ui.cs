@@ -23,6 +23,7 @@ namespace BasketCadX.Tests
 		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 		static readonly Queue<Func<Form, bool>> steps = new Queue<Func<Form, bool>>();
 		public static string Dir;
+		public static string Workspace { get { return Path.Combine(Application.StartupPath, "basket_workspace"); } }
 
 		public static void Run(Action<frmMain> body, bool italian = false)
 		{
@@ -72,7 +73,8 @@ namespace BasketCadX.Tests
 					frmMain.m_IsChanged = false;
 					if (main != null) main.Dispose();
 					Environment.CurrentDirectory = old;
-					try { Directory.Delete(Dir, true); } catch (IOException) { }
+					// The program keeps its workspace in its own folder (here the test host's).
+					try { Directory.Delete(Dir, true); Directory.Delete(Workspace, true); } catch (IOException) { }
 				}
 			});
 			t.SetApartmentState(ApartmentState.STA);
@@ -110,12 +112,17 @@ namespace BasketCadX.Tests
 			};
 		}
 
-		public static Func<Form, bool> No = f =>
+		public static Func<Form, bool> No = Reply(DialogResult.No), Yes = Reply(DialogResult.Yes);
+
+		static Func<Form, bool> Reply(DialogResult r)
 		{
-			if (f.GetType().Name != "MessageBoxForm") return false;
-			f.DialogResult = DialogResult.No;
-			return true;
-		};
+			return f =>
+			{
+				if (f.GetType().Name != "MessageBoxForm") return false;
+				f.DialogResult = r;
+				return true;
+			};
+		}
 
 		public static T Get<T>(object o, string name)
 		{
