@@ -37,7 +37,7 @@ namespace BasketCadX
         { _dir_startapppath = dirstartapppath; }
 
         public string DIR_StartupPath { get { return _dir_startapppath; } }
-        public string DIR_Worspace { get { return _dir_workspace; }  }
+        public string DIR_Workspace { get { return _dir_workspace; }  }
         public string DIR_Images { get { return _dir_images; }  }
         public string DIR_Documents { get { return _dir_documents; } }
         public string DIR_Lists_Documents { get { return _dir_lists_documents; }  }
@@ -70,7 +70,7 @@ namespace BasketCadX
         /// </summary>
         /// <param name="directory_looking_for">cartella da cercare con percorso completo</param>
         /// <returns>true se è esistente</returns>
-        public bool TestEsisitenzaDirConCreazione(string base_directory, string directory_looking_for, bool if_errore_end)
+        public bool TestEsistenzaDirConCreazione(string base_directory, string directory_looking_for, bool if_errore_end)
         {            
             // Returns true when the folder was found or created. On failure it shows a warning,
             // then ends the process if if_errore_end is set, otherwise returns false.

@@ -109,11 +109,10 @@ namespace BasketCadX {
 		}
 		private void TestoMenuClick(object sender, System.EventArgs e)
 		{
-            Form FrmSetupText = new FrmSetupText();
-            DialogResult DRes = FrmSetupText.ShowDialog();
-			if (DRes == DialogResult.OK)
+            Form frm = new FrmSetupText();
+			if (frm.ShowDialog() == DialogResult.OK)
 				PicCampo.Invalidate();
-			FrmSetupText.Dispose();
+			frm.Dispose();
 			// The text object is rebuilt and repainted whether the dialog was confirmed or
 			// cancelled.
 			m_DIAG.SelectedOBJ.ReBuild();
@@ -421,9 +420,9 @@ namespace BasketCadX {
 			// Takes the first two characters of the caption, e.g. "7 - E3" gives "7 " then 7 after
 			// Trim, and "12 - SW" gives 12. This needs every index below 100 and the caption to
 			// start with the number.
-			String sgrS = s.Substring(0, 2);
-			sgrS = sgrS.Trim();
-			int i = int.Parse(sgrS);
+			String sPos = s.Substring(0, 2);
+			sPos = sPos.Trim();
+			int i = int.Parse(sPos);
 
 			// The number in the caption is cast straight to the enum, so the submenu order
 			// "0".."16" must match TextPositionEnum's numeric values.

@@ -96,7 +96,7 @@ namespace BasketCadX
             this.RBUT_TPlayer_ColorBody = new System.Windows.Forms.RibbonButton();
             this.RBUT_TPlayer_ColorText = new System.Windows.Forms.RibbonButton();
             this.RBUT_TPlayer_ColorShape = new System.Windows.Forms.RibbonButton();
-            this.RSET_TPlayer2 = new System.Windows.Forms.RibbonSeparator();
+            this.RSEP_TPlayer_2 = new System.Windows.Forms.RibbonSeparator();
             this.RGRU_TPlayer_1 = new System.Windows.Forms.RibbonItemGroup();
             this.RTXT_TPlayer_Numero = new System.Windows.Forms.RibbonTextBox();
             this.RGRU_TPlayer_2 = new System.Windows.Forms.RibbonItemGroup();

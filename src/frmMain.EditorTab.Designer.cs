@@ -697,7 +697,7 @@ namespace BasketCadX
             this.RPAN_TPLayers.Items.Add(this.RBUT_TPlayer_ColorBody);
             this.RPAN_TPLayers.Items.Add(this.RBUT_TPlayer_ColorText);
             this.RPAN_TPLayers.Items.Add(this.RBUT_TPlayer_ColorShape);
-            this.RPAN_TPLayers.Items.Add(this.RSET_TPlayer2);
+            this.RPAN_TPLayers.Items.Add(this.RSEP_TPlayer_2);
             this.RPAN_TPLayers.Items.Add(this.RGRU_TPlayer_1);
             this.RPAN_TPLayers.Items.Add(this.RGRU_TPlayer_2);
             this.RPAN_TPLayers.Tag = null;

@@ -451,12 +451,12 @@ namespace BasketCadX
 		{
 			m_CurrentEXEDir = Application.StartupPath;
 			BasketDirectoryAndFiles clsFDIR = new BasketDirectoryAndFiles(CurrentEXEDir);
-			m_CurrentBWSDir = m_CurrentEXEDir + "\\" + clsFDIR.DIR_Worspace;
-			clsFDIR.TestEsisitenzaDirConCreazione(m_CurrentEXEDir, m_CurrentBWSDir, true);
+			m_CurrentBWSDir = m_CurrentEXEDir + "\\" + clsFDIR.DIR_Workspace;
+			clsFDIR.TestEsistenzaDirConCreazione(m_CurrentEXEDir, m_CurrentBWSDir, true);
 			m_CurrentDocsDir = m_CurrentEXEDir + "\\" + clsFDIR.DIR_Documents;
-			clsFDIR.TestEsisitenzaDirConCreazione(m_CurrentEXEDir, m_CurrentDocsDir, true);
+			clsFDIR.TestEsistenzaDirConCreazione(m_CurrentEXEDir, m_CurrentDocsDir, true);
 			m_CurrentImagesDir = m_CurrentEXEDir + "\\" + clsFDIR.DIR_Images;
-			clsFDIR.TestEsisitenzaDirConCreazione(m_CurrentEXEDir, m_CurrentImagesDir, true);
+			clsFDIR.TestEsistenzaDirConCreazione(m_CurrentEXEDir, m_CurrentImagesDir, true);
 
 
 
@@ -466,7 +466,7 @@ namespace BasketCadX
 		#endregion
 		#region "Utilities"
 
-		private void SetRibbonCurrentOrientamentoChecked()
+		private void SetRibbonOrientamentoNotChecked()
 		{
 			RBUT_ArrowSetup_Orient_E.Checked = false;
 			RBUT_ArrowSetup_Orient_N.Checked = false;

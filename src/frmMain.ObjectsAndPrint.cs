@@ -265,7 +265,7 @@ namespace BasketCadX
         {
             int chars = 0;
             int lines = 0;
-            int Numfrm = 0;
+            int PictTopNext = 0;
             Rectangle r = new Rectangle();
 
             int PictWidth = 0;
@@ -310,15 +310,15 @@ namespace BasketCadX
                     }
 
                     // On a carry-over page no image is drawn, so the height is set to -range;
-                    // stampaTesto2 adds range back, and the text then starts at Tmargin.
+                    // stampaTestoSotto adds range back, and the text then starts at Tmargin.
                     PictHeight = -range;
                     PictLeft = Lmargin;
                     PictTop = Tmargin;
 
                     if (DPIC.CurrentCampoType != DrawPic.eCAMPOTYPE.orizzontale)
-                        stampaTesto(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref Numfrm, ref chars, ref lines, PageRelativeHeight);
+                        stampaTesto(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref PictTopNext, ref chars, ref lines, PageRelativeHeight);
                     else
-                        stampaTesto2(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref Numfrm, ref chars, ref lines, PageRelativeHeight);
+                        stampaTestoSotto(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref PictTopNext, ref chars, ref lines, PageRelativeHeight);
 
                     // Not all of the text fit, so only the unprinted remainder is kept and another
                     // page is requested.
@@ -332,9 +332,9 @@ namespace BasketCadX
                     StringToPrint = "";
                     e.HasMorePages = false;
                     if (bStop) return;
-                    // Numfrm is written by the print helpers as the bottom of the last block plus
-                    // the gap, so the next frame is placed below it.
-                    PictTop = Numfrm;
+                    // The print helpers write PictTopNext as the bottom of the last block plus the
+                    // gap, so the next frame is placed below it.
+                    PictTop = PictTopNext;
 
                     // The last frame's text is done: the job ends below, where its state is reset.
                     if ((m_DIAG.CurrentFrame == m_DIAG.TotFrame))
@@ -373,14 +373,14 @@ namespace BasketCadX
                     }
                 }
 
-                stampaDiag(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref Numfrm);
+                stampaDiag(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref PictTopNext);
 
                 if (!string.IsNullOrEmpty(m_TextOBJ.TextObj))
                 {
                     if (DPIC.CurrentCampoType != DrawPic.eCAMPOTYPE.orizzontale)
-                        stampaTesto(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref Numfrm, ref chars, ref lines, PageRelativeHeight);
+                        stampaTesto(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref PictTopNext, ref chars, ref lines, PageRelativeHeight);
                     else
-                        stampaTesto2(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref Numfrm, ref chars, ref lines, PageRelativeHeight);
+                        stampaTestoSotto(sender, e, ref PictWidth, ref PictHeight, ref PictLeft, ref PictTop, ref Lmargin, ref Rmargin, ref Tmargin, ref Bmargin, ref r, ref range, ref PictTopNext, ref chars, ref lines, PageRelativeHeight);
 
                     // The frame's text was cut at the page bottom, so the remainder is kept for
                     // the next page and bAfterFirst makes sure the frame after it still advances.
@@ -396,7 +396,7 @@ namespace BasketCadX
                     e.HasMorePages = false;
                 }
 
-                PictTop = Numfrm;
+                PictTop = PictTopNext;
 
                 // Printing stops after the last frame only once its text is fully printed.
                 if ((m_DIAG.CurrentFrame == m_DIAG.TotFrame) && StringToPrint == "")
@@ -432,7 +432,7 @@ namespace BasketCadX
         }
 
         private void stampaDiag(Object sender, PrintPageEventArgs e, ref int PictWidth, ref int PictHeight, ref int PictLeft, ref int PictTop,
-            ref int Lmargin, ref int Rmargin, ref int Tmargin, ref int Bmargin, ref Rectangle R, ref Int32 delta_T, ref int PictTop2)
+            ref int Lmargin, ref int Rmargin, ref int Tmargin, ref int Bmargin, ref Rectangle R, ref Int32 delta_T, ref int PictTopNext)
         {
             // The current frame is printed at the left margin, at the court's size, from PictTop
             // (the top margin on the first block of a page).
@@ -449,11 +449,11 @@ namespace BasketCadX
             e.Graphics.Restore(stato);
 
             // The next block starts one gap below the image.
-            PictTop2 = PictTop + PictHeight + delta_T;
+            PictTopNext = PictTop + PictHeight + delta_T;
         }
 
         private void stampaTesto(Object sender, PrintPageEventArgs e, ref int PictWidth, ref int PictHeight, ref int PictLeft, ref int PictTop,
-            ref int Lmargin, ref int Rmargin, ref int Tmargin, ref int Bmargin, ref Rectangle R, ref Int32 delta_T, ref int PictTop2,
+            ref int Lmargin, ref int Rmargin, ref int Tmargin, ref int Bmargin, ref Rectangle R, ref Int32 delta_T, ref int PictTopNext,
             ref int numChars, ref int numLines, int PageRelativeHeight)
         {
             if (StringToPrint == "")
@@ -468,7 +468,7 @@ namespace BasketCadX
 
             f = TxtFrame.Font;
 
-            // For a court that is not campo_INTERO the text goes to the right of the image, half a
+            // For a court that is not orizzontale the text goes to the right of the image, half a
             // gap away from it; the width is what is left of the margin width.
             var r1 = new RectangleF(PictLeft + PictWidth + delta_T / 2, PictTop,
                 e.MarginBounds.Width - (PictLeft + PictWidth + delta_T / 2), e.MarginBounds.Height);
@@ -501,12 +501,12 @@ namespace BasketCadX
 
             // Only a larger bottom is kept, so the next frame goes below whichever is taller, the
             // image or the text.
-            if (PictTop2 < (int)r1.Top + (int)sz.Height + delta_T)
-                PictTop2 = (int)r1.Top + (int)sz.Height + delta_T;
+            if (PictTopNext < (int)r1.Top + (int)sz.Height + delta_T)
+                PictTopNext = (int)r1.Top + (int)sz.Height + delta_T;
         }
 
-        private void stampaTesto2(Object sender, PrintPageEventArgs e, ref int PictWidth, ref int PictHeight, ref int PictLeft, ref int PictTop,
-           ref int Lmargin, ref int Rmargin, ref int Tmargin, ref int Bmargin, ref Rectangle R, ref Int32 delta_T, ref int PictTop2,
+        private void stampaTestoSotto(Object sender, PrintPageEventArgs e, ref int PictWidth, ref int PictHeight, ref int PictLeft, ref int PictTop,
+           ref int Lmargin, ref int Rmargin, ref int Tmargin, ref int Bmargin, ref Rectangle R, ref Int32 delta_T, ref int PictTopNext,
             ref int numChars, ref int numLines, int PageRelativeHeight)
         {
             if (StringToPrint == "")
@@ -521,7 +521,7 @@ namespace BasketCadX
 
             f = TxtFrame.Font;
 
-            // For a campo_INTERO court the text goes under the image, one gap below it, across the
+            // For an orizzontale court the text goes under the image, one gap below it, across the
             // full margin width.
             var r1 = new RectangleF(PictLeft, PictTop + PictHeight + delta_T,
                 e.MarginBounds.Width, e.MarginBounds.Height - (PictTop + PictHeight + delta_T));
@@ -553,7 +553,7 @@ namespace BasketCadX
             e.Graphics.DrawString(boxString, f, Brushes.Black, r1, sf);
 
             // The next frame starts one gap below the bottom of this text.
-            PictTop2 = (int)r1.Top + (int)sz.Height + delta_T;
+            PictTopNext = (int)r1.Top + (int)sz.Height + delta_T;
         }
 
         #endregion Stampa Diagramma

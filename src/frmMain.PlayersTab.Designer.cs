@@ -69,15 +69,15 @@ namespace BasketCadX
             this.RBUT_TPlayer_ColorShape.ToolTipTitle = null;
             this.RBUT_TPlayer_ColorShape.Click += new System.EventHandler(this.RBUT_TPlayer_ColorShape_Click);
             // 
-            // RSET_TPlayer2
+            // RSEP_TPlayer_2
             // 
-            this.RSET_TPlayer2.AltKey = null;
-            this.RSET_TPlayer2.Image = null;
-            this.RSET_TPlayer2.Tag = null;
-            this.RSET_TPlayer2.Text = null;
-            this.RSET_TPlayer2.ToolTip = null;
-            this.RSET_TPlayer2.ToolTipImage = null;
-            this.RSET_TPlayer2.ToolTipTitle = null;
+            this.RSEP_TPlayer_2.AltKey = null;
+            this.RSEP_TPlayer_2.Image = null;
+            this.RSEP_TPlayer_2.Tag = null;
+            this.RSEP_TPlayer_2.Text = null;
+            this.RSEP_TPlayer_2.ToolTip = null;
+            this.RSEP_TPlayer_2.ToolTipImage = null;
+            this.RSEP_TPlayer_2.ToolTipTitle = null;
             // 
             // RGRU_TPlayer_1
             // 

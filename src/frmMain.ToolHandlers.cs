@@ -17,9 +17,9 @@ namespace BasketCadX
             // The dialog folder is kept in m_CurrentImagesDir so the next export opens in the same
             // place.
             string StrImgFileName = "";
-            string StrDir         = "";
+            string StrFile        = "";
 
-            if (GetFileNameExportImage(ref m_CurrentImagesDir, ref StrImgFileName, ref StrDir))
+            if (GetFileNameExportImage(ref m_CurrentImagesDir, ref StrImgFileName, ref StrFile))
             {
                 // The extension is taken with its dot, so "play.png" gives ".png" and the base path
                 // "play", and "play.jpeg" gives ".jpeg" and "play".
@@ -155,63 +155,63 @@ namespace BasketCadX
         private void RBUT_ArrowSetup_Orient_NO_Click(object sender, EventArgs e)
         {
             // All orientation buttons are cleared first, so exactly one ends up checked.
-            SetRibbonCurrentOrientamentoChecked();
+            SetRibbonOrientamentoNotChecked();
             RBUT_ArrowSetup_Orient_NO.Checked = true;
             DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_NORTHWEST;
         }
 
         private void RBUT_ArrowSetup_Orient_N_Click(object sender, EventArgs e)
         {
-            SetRibbonCurrentOrientamentoChecked();
+            SetRibbonOrientamentoNotChecked();
             RBUT_ArrowSetup_Orient_N.Checked = true;
             DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_NORTH;
         }
 
         private void RBUT_ArrowSetup_Orient_NE_Click(object sender, EventArgs e)
         {
-            SetRibbonCurrentOrientamentoChecked();
+            SetRibbonOrientamentoNotChecked();
             RBUT_ArrowSetup_Orient_NE.Checked = true;
             DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_NORTHEAST;
         }
 
         private void RBUT_ArrowSetup_Orient_O_Click(object sender, EventArgs e)
         {
-            SetRibbonCurrentOrientamentoChecked();
+            SetRibbonOrientamentoNotChecked();
             RBUT_ArrowSetup_Orient_O.Checked = true;
             DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_WEST;
         }
 
         private void RBUT_ArrowSetup_Orient_Normale_Click(object sender, EventArgs e)
         {
-            SetRibbonCurrentOrientamentoChecked();
+            SetRibbonOrientamentoNotChecked();
             RBUT_ArrowSetup_Orient_Normale.Checked = true;
             DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_NORMAL;
         }
 
         private void RBUT_ArrowSetup_Orient_E_Click(object sender, EventArgs e)
         {
-            SetRibbonCurrentOrientamentoChecked();
+            SetRibbonOrientamentoNotChecked();
             RBUT_ArrowSetup_Orient_E.Checked = true;
             DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_EAST;
         }
 
         private void RBUT_ArrowSetup_Orient_SO_Click(object sender, EventArgs e)
         {
-            SetRibbonCurrentOrientamentoChecked();
+            SetRibbonOrientamentoNotChecked();
             RBUT_ArrowSetup_Orient_SO.Checked = true;
             DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_SOUTHWEST;
         }
 
         private void RBUT_ArrowSetup_Orient_S_Click(object sender, EventArgs e)
         {
-            SetRibbonCurrentOrientamentoChecked();
+            SetRibbonOrientamentoNotChecked();
             RBUT_ArrowSetup_Orient_S.Checked = true;
             DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_SOUTH;
         }
 
         private void RBUT_ArrowSetup_Orient_SE_Click(object sender, EventArgs e)
         {
-            SetRibbonCurrentOrientamentoChecked();
+            SetRibbonOrientamentoNotChecked();
             RBUT_ArrowSetup_Orient_SE.Checked = true;
             DPIC.CurrentOrientamento = DrawPic.eORIENTAMENTO.O_SOUTHEAST;
         }
@@ -425,7 +425,7 @@ namespace BasketCadX
         }
 
         // -----------------------------------------
-        // Tool  -  Border
+        // Tool  -  OPlayer, TPlayer
         // -----------------------------------------
 
         private void RBUT_Tool_OPlayer_Click(object sender, EventArgs e)

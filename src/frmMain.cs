@@ -226,7 +226,7 @@ namespace BasketCadX
 		private RibbonButton RBUT_TPlayer_ColorBody;
 		private RibbonButton RBUT_TPlayer_ColorText;
 		private RibbonButton RBUT_TPlayer_ColorShape;
-		private RibbonSeparator RSET_TPlayer2;
+		private RibbonSeparator RSEP_TPlayer_2;
 		private RibbonButton RBUT_GPlayer_ColorShape;
 		private RibbonButton RBUT_GPlayer_ColorJersey;
 		private RibbonButton RBUT_GPlayer_ColorBody;
@@ -262,7 +262,7 @@ namespace BasketCadX
 			CurrentPlayP = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1;
 			CurrentPlayG = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1;
 
-			SetRibbonCurrentOrientamentoChecked();
+			SetRibbonOrientamentoNotChecked();
 			// These ribbon boxes start at 0 degrees and player number 1 for every player type.
 			RTXT_GPlayer_Gradi.TextBoxText = "0";
 			RTXT_GPlayer_Numero.TextBoxText = "1";
@@ -274,7 +274,7 @@ namespace BasketCadX
 			RCBX_Campo_Tipo.TextBoxText = RBUT_Campo_FIBA.Text;
 			RCBX_Campo_Grandezza.TextBoxText = RBUT_Campo_BIG.Text;
 			RCBX_Campo_Bordo.TextBoxText = RBUT_Campo_Bordo_No.Text;
-			SetRibbonCurrentOrientamentoChecked();
+			SetRibbonOrientamentoNotChecked();
 			// The normal orientation is set both on the ribbon button and on DPIC so the checked
 			// button matches the drawing state.
 			RBUT_ArrowSetup_Orient_Normale.Checked = true;
@@ -571,11 +571,11 @@ namespace BasketCadX
 		private void RBUT_Export_Image_CurrentFrame_Click(object sender, System.EventArgs e)
 		{
 			String filename = "";
-			String jpg = "";
+			String file = "";
 			// The images folder is passed by ref, so the folder the user picks is remembered for
 			// the next export. The image is written only if the dialog confirms, at the court's
 			// on-screen size for the current frame.
-			if (GetFileNameExportImage(ref m_CurrentImagesDir, ref filename, ref jpg))
+			if (GetFileNameExportImage(ref m_CurrentImagesDir, ref filename, ref file))
 
 				SaveExportImage(PicCampo.Width, PicCampo.Height,
 				filename,
