@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Basket.BasketTools;
 
-#pragma warning disable 108
-
-
 namespace BasketCadX {
 	// ---------------------------------------------------------------
 	public partial class frmMain : System.Windows.Forms.Form
@@ -101,8 +98,7 @@ namespace BasketCadX {
 			ContextMenu cm = new ContextMenu();
 			
 			Menu.MenuItemCollection mi = cm.MenuItems;
-			MenuItem m = new MenuItem(s1,new System.EventHandler(TestoMenuClick));
-			mi.Add(m);
+			mi.Add(new MenuItem(s1,new System.EventHandler(TestoMenuClick)));
 			mi.Add(new MenuItem(s2,new System.EventHandler(TestoMenu2Click)));
 
 			PicCampo.ContextMenu = cm;
@@ -215,40 +211,22 @@ namespace BasketCadX {
 			
 			Menu.MenuItemCollection mi = cm.MenuItems;
 			// The parent entry only opens the submenu; its own handler just shows a message box.
-			MenuItem m = new MenuItem(s1,new System.EventHandler(GPlayerMenuClick0));
-			mi.Add(m);
+			mi.Add(new MenuItem(s1,new System.EventHandler(GPlayerMenuClick0)));
 			mi.Add(new MenuItem(s2,new System.EventHandler(ArrowMenu2Click)));
 			
 			// The orientation submenu hangs under item 0, so the "Arrow direction" entry must stay
 			// first in the menu.
 			Menu.MenuItemCollection menu = cm.MenuItems[0].MenuItems;
 			
-			MenuItem m1 = new MenuItem("Normal",new System.EventHandler(ArrowMenuClick));
-	        menu.Add(m1);															
-
-			MenuItem m2 = new MenuItem("North",new System.EventHandler(ArrowMenuClick));
-	        menu.Add(m2);															
-			
-			MenuItem m3 = new MenuItem("North-East",new System.EventHandler(ArrowMenuClick));
-	        menu.Add(m3);															
-			
-			MenuItem m4 = new MenuItem("East",new System.EventHandler(ArrowMenuClick));
-	        menu.Add(m4);															
-			
-			MenuItem m5 = new MenuItem("South-East",new System.EventHandler(ArrowMenuClick));
-	        menu.Add(m5);															
-			
-			MenuItem m6 = new MenuItem("South",new System.EventHandler(ArrowMenuClick));
-	        menu.Add(m6);															
-			
-			MenuItem m7 = new MenuItem("South-West",new System.EventHandler(ArrowMenuClick));
-	        menu.Add(m7);															
-			
-			MenuItem m8 = new MenuItem("West",new System.EventHandler(ArrowMenuClick));
-	        menu.Add(m8);															
-
-			MenuItem m9 = new MenuItem("North-West",new System.EventHandler(ArrowMenuClick));
-	        menu.Add(m9);															
+			menu.Add(new MenuItem("Normal",new System.EventHandler(ArrowMenuClick)));
+			menu.Add(new MenuItem("North",new System.EventHandler(ArrowMenuClick)));
+			menu.Add(new MenuItem("North-East",new System.EventHandler(ArrowMenuClick)));
+			menu.Add(new MenuItem("East",new System.EventHandler(ArrowMenuClick)));
+			menu.Add(new MenuItem("South-East",new System.EventHandler(ArrowMenuClick)));
+			menu.Add(new MenuItem("South",new System.EventHandler(ArrowMenuClick)));
+			menu.Add(new MenuItem("South-West",new System.EventHandler(ArrowMenuClick)));
+			menu.Add(new MenuItem("West",new System.EventHandler(ArrowMenuClick)));
+			menu.Add(new MenuItem("North-West",new System.EventHandler(ArrowMenuClick)));
 
 
 			PicCampo.ContextMenu = cm;
@@ -317,12 +295,9 @@ namespace BasketCadX {
 			ContextMenu cm = new ContextMenu();
 			
 			Menu.MenuItemCollection mi = cm.MenuItems;
-			MenuItem m = new MenuItem(s1,new System.EventHandler(GPlayerMenuClick0));
-			mi.Add(m);
-			MenuItem m1 = new MenuItem(s2,new System.EventHandler(GPlayerMenuClick0));
-			mi.Add(m1);
-			MenuItem m2 = new MenuItem(s3,new System.EventHandler(GPlayerMenuClick0));
-			mi.Add(m2);
+			mi.Add(new MenuItem(s1,new System.EventHandler(GPlayerMenuClick0)));
+			mi.Add(new MenuItem(s2,new System.EventHandler(GPlayerMenuClick0)));
+			mi.Add(new MenuItem(s3,new System.EventHandler(GPlayerMenuClick0)));
 			mi.Add(new MenuItem(s4,new System.EventHandler(GPlayerMenu4Click)));
 			
 			// Submenus are found by position: 0 is Degrees, 1 is text position, 2 is player type.

@@ -5,7 +5,6 @@ using System.Drawing.Text;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using System.Net.Mail;
 
 
 

@@ -226,8 +226,7 @@ namespace BasketCadX
 			if (m_IsSelecting) { ToglieSelezione(); }
 			frmSetupTPlayerColor frm = new frmSetupTPlayerColor();
 
-			DialogResult res = frm.ShowDialog();
-			if (res == DialogResult.OK) {
+			if (frm.ShowDialog() == DialogResult.OK) {
 				RBUT_TPlayer_ColorBody.Image = GetBitmapFromColor(DPIC.TColor);
 				RBUT_TPlayer_ColorText.Image = GetBitmapFromColor(DPIC.TColorNumber);
 				RBUT_TPlayer_ColorShape.Image = GetBitmapFromColor(DPIC.TColorShape);
@@ -298,8 +297,7 @@ namespace BasketCadX
 			if (m_IsSelecting) { ToglieSelezione(); }
 			frmSetupGPlayerColor frm = new frmSetupGPlayerColor();
 
-			DialogResult res = frm.ShowDialog();
-			if (res == DialogResult.OK)
+			if (frm.ShowDialog() == DialogResult.OK)
 			{
 				RBUT_GPlayer_ColorShape.Image = GetBitmapFromColor(DPIC.GColor1);
 				RBUT_GPlayer_ColorJersey.Image = GetBitmapFromColor(DPIC.GColor2);
@@ -458,9 +456,6 @@ namespace BasketCadX
 			m_CurrentImagesDir = m_CurrentEXEDir + "\\" + clsFDIR.DIR_Images;
 			clsFDIR.TestEsistenzaDirConCreazione(m_CurrentEXEDir, m_CurrentImagesDir, true);
 
-
-
-			clsFDIR = null;
 		}
 
 		#endregion
@@ -474,7 +469,6 @@ namespace BasketCadX
 			RBUT_ArrowSetup_Orient_NO.Checked = false;
 			RBUT_ArrowSetup_Orient_Normale.Checked = false;
 			RBUT_ArrowSetup_Orient_O.Checked = false;
-			RBUT_ArrowSetup_Orient_S.Checked = false;
 			RBUT_ArrowSetup_Orient_S.Checked = false;
 			RBUT_ArrowSetup_Orient_SE.Checked = false;
 			RBUT_ArrowSetup_Orient_SO.Checked = false;
@@ -604,7 +598,6 @@ namespace BasketCadX
 			if (!(PicCampo.Width == (int)w_campo + 1)) PicCampo.Width = (int)w_campo + 2;
 			if (!(PicCampo.Height == (int)h_campo + 1)) PicCampo.Height = (int)h_campo + 2;
 
-			clsCampo = null;
 
 		}
 

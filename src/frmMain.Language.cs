@@ -175,11 +175,10 @@ namespace BasketCadX
             {
                 this.ToglieSelezione();
             }
-            global::BasketCadX.frmSetupOPlayerColor frmSetupOPlayerColor = new global::BasketCadX.frmSetupOPlayerColor();
-            DialogResult dialogResult = frmSetupOPlayerColor.ShowDialog();
+            frmSetupOPlayerColor frm = new frmSetupOPlayerColor();
             // On OK the three icons are rebuilt from the DPIC colour fields, which are read only
             // after the dialog has closed.
-            if (dialogResult == DialogResult.OK)
+            if (frm.ShowDialog() == DialogResult.OK)
             {
                 this.RBUT_OPlayer_ColorBody.Image = this.GetBitmapFromColor(frmMain.DPIC.OColor);
                 this.RBUT_OPlayer_ColorText.Image =this.GetBitmapFromColor(frmMain.DPIC.OColorNumber);
@@ -192,7 +191,7 @@ namespace BasketCadX
                 this.RBUT_OPlayer_ColorShape.Checked = false;
             }
             // ShowDialog does not dispose the form it shows, so it is disposed here explicitly.
-            frmSetupOPlayerColor.Dispose();
+            frm.Dispose();
         }
 
         private Bitmap GetBitmapFromColor(Color colore)
@@ -206,8 +205,7 @@ namespace BasketCadX
             // clears every pixel of exactly this ARGB value. A brush colour equal to it would
             // vanish with the background.
             Color mytransparent = Color.FromArgb(255, 254, 255, 000);
-            Brush brushT = null;
-            brushT = new SolidBrush(colore);
+            Brush brushT = new SolidBrush(colore);
             
             graphics.Clear(mytransparent);
             // Drawn from (7,7) with a 25x25 box, so the circle reaches the right and bottom edges

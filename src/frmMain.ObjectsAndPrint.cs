@@ -135,7 +135,6 @@ namespace BasketCadX
         {
             if (m_IsSelecting) ToglieSelezione();
             Editor_Tool_Button_SetNotChecked();
-            Editor_Tool_Button_SetNotChecked();
             DPIC.CurrentDiagTool = DrawPic.eDIAG_TOOL.TL_OBJECT;
             RBUT_Tool_Object.Checked = true;
             DPIC.CurrentObject = obj;
@@ -289,7 +288,7 @@ namespace BasketCadX
 
             // PaperSize.Height is in hundredths of an inch, the same unit as the margins, so this
             // is the lowest Y that content may reach.
-            int PageRelativeHeight = (int)(PrintDocument1.DefaultPageSettings.PaperSize.Height - Bmargin);
+            int PageRelativeHeight = PrintDocument1.DefaultPageSettings.PaperSize.Height - Bmargin;
 
             stampaTitolo(sender, e);
 
@@ -360,11 +359,9 @@ namespace BasketCadX
                 {
                     if (!bStop)
                     {
-                        object sd = null;
-                        EventArgs ed = null;
                         // The print loop steps frames by calling the same handler as the Next
                         // button, so the on-screen diagram moves along while printing.
-                        RBUTL_Next_Click(sd, ed);
+                        RBUTL_Next_Click(null, null);
                     }
                     else
                     {
@@ -462,11 +459,8 @@ namespace BasketCadX
             numChars = 0;
             numLines = 0;
 
-            string boxString = null;
             var sf = new StringFormat();
-            Font f = null;
-
-            f = TxtFrame.Font;
+            Font f = TxtFrame.Font;
 
             // For a court that is not orizzontale the text goes to the right of the image, half a
             // gap away from it; the width is what is left of the margin width.
@@ -495,9 +489,7 @@ namespace BasketCadX
                 sz = e.Graphics.MeasureString(StringToPrint, f, s, sf, out numChars, out numLines);
             }
 
-            boxString = StringToPrint.Substring(0, numChars);
-
-            e.Graphics.DrawString(boxString, f, Brushes.Black, r1, sf);
+            e.Graphics.DrawString(StringToPrint.Substring(0, numChars), f, Brushes.Black, r1, sf);
 
             // Only a larger bottom is kept, so the next frame goes below whichever is taller, the
             // image or the text.
@@ -515,11 +507,8 @@ namespace BasketCadX
             numChars = 0;
             numLines = 0;
 
-            string boxString = null;
             var sf = new StringFormat();
-            Font f = null;
-
-            f = TxtFrame.Font;
+            Font f = TxtFrame.Font;
 
             // For an orizzontale court the text goes under the image, one gap below it, across the
             // full margin width.
@@ -549,8 +538,7 @@ namespace BasketCadX
                 sz = e.Graphics.MeasureString(StringToPrint, f, s, sf, out numChars, out numLines);
             }
 
-            boxString = StringToPrint.Substring(0, numChars);
-            e.Graphics.DrawString(boxString, f, Brushes.Black, r1, sf);
+            e.Graphics.DrawString(StringToPrint.Substring(0, numChars), f, Brushes.Black, r1, sf);
 
             // The next frame starts one gap below the bottom of this text.
             PictTopNext = (int)r1.Top + (int)sz.Height + delta_T;

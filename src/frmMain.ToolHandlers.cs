@@ -234,7 +234,7 @@ namespace BasketCadX
                 
                 // The dialog is shown modal and its result is not read here: its OK button copies
                 // the edited fields back to m_DIAG.
-                DialogResult result = frm.ShowDialog(this);
+                frm.ShowDialog(this);
                 
                 // A form shown with ShowDialog is not disposed when it closes, so it is disposed
                 // explicitly.

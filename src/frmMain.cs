@@ -356,7 +356,7 @@ namespace BasketCadX
 			// is not used here.
 			FrmDocumentInformations f = new FrmDocumentInformations();
 
-			DialogResult FA = f.ShowDialog(this);
+			f.ShowDialog(this);
 			f.Dispose();
 
 			// A new document always opens on frame 1, and the ribbon counters are refreshed from
