@@ -58,9 +58,9 @@ namespace BasketCadX
             else
             {
                 RBUT_Tool_GPlayerP.Checked = true;
-                // The small-button variant is stored separately in m_current_g_player, so the two
+                // The small-button variant is stored separately in m_current_g_playerp, so the two
                 // buttons keep independent choices.
-                m_current_g_player = DPIC.CurrentPlay;
+                m_current_g_playerp = DPIC.CurrentPlay;
                 switch (DPIC.CurrentPlay)
                 {
                     case DrawPic.ePLAYER.SMALL_PLAYER_BICOLOR:
@@ -299,10 +299,10 @@ namespace BasketCadX
 
 			if (frm.ShowDialog() == DialogResult.OK)
 			{
-				RBUT_GPlayer_ColorShape.Image = GetBitmapFromColor(DPIC.GColor1);
-				RBUT_GPlayer_ColorJersey.Image = GetBitmapFromColor(DPIC.GColor2);
-				RBUT_GPlayer_ColorBody.Image = GetBitmapFromColor(DPIC.GColor3);
-				RBUT_GPlayer_ColorHead.Image = GetBitmapFromColor(DPIC.GColor4);
+				RBUT_GPlayer_ColorShape.Image = GetBitmapFromColor(DPIC.GColorShape);
+				RBUT_GPlayer_ColorJersey.Image = GetBitmapFromColor(DPIC.GColorJersey);
+				RBUT_GPlayer_ColorBody.Image = GetBitmapFromColor(DPIC.GColorBody);
+				RBUT_GPlayer_ColorHead.Image = GetBitmapFromColor(DPIC.GColorHead);
 				RBUT_GPlayer_ColorText.Image = GetBitmapFromColor(DPIC.GPlayerTextColor);
 			}
 			else{

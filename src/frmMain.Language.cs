@@ -16,7 +16,7 @@ namespace BasketCadX
         /// branch must also be added to the other, or it keeps the previous language after a
         /// switch.
         /// </summary>
-        private void choseLanguage(bool bItalian)
+        private void chooseLanguage(bool bItalian)
         {
             if (bItalian)
             {

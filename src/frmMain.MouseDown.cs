@@ -53,7 +53,7 @@ namespace BasketCadX
 					if (!int.TryParse(RTXT_GPlayer_Gradi.TextBoxText.Trim(), out DPIC.GradiPlay)) DPIC.GradiPlay = 0;
 					m_DIAG.Add(new OBJ_GPLAYER(m_CurrentFrame, e.X, e.Y, DPIC.CurrentPlay, DPIC.GradiPlay,
 						RTXT_GPlayer_Numero.TextBoxText, DPIC.TextPosition,
-						DPIC.GColor1, DPIC.GColor2, DPIC.GColor3, DPIC.GColor4, DPIC.GPlayerTextColor));
+						DPIC.GColorShape, DPIC.GColorJersey, DPIC.GColorBody, DPIC.GColorHead, DPIC.GPlayerTextColor));
 					if (m_GPlayerPlus) RTXT_GPlayer_Numero.TextBoxText = NumeroSeguente(RTXT_GPlayer_Numero.TextBoxText);
 					break;
 

@@ -50,7 +50,7 @@ namespace BasketCadX
 		private string m_current_file = "";
 		private int m_CurrentFrame = 0;
 		private Basket.BasketTools.DrawPic.ePLAYER m_current_g_playerg = DrawPic.ePLAYER.BIG_PLAYER_MULTIBODY1;
-		private Basket.BasketTools.DrawPic.ePLAYER m_current_g_player = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1;
+		private Basket.BasketTools.DrawPic.ePLAYER m_current_g_playerp = DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY1;
 		private Ribbon ribbon2;
 		private RibbonTab RTAB_File;
 		private System.Windows.Forms.RibbonPanel RPAN_Campo;
@@ -302,13 +302,13 @@ namespace BasketCadX
 			RBUT_TPlayer_ColorText.Image = GetBitmapFromColor(DPIC.TColorNumber);
 			RBUT_TPlayer_ColorShape.Image = GetBitmapFromColor(DPIC.TColorShape);
 
-			RBUT_GPlayer_ColorShape.Image = GetBitmapFromColor(DPIC.GColor1);
-			RBUT_GPlayer_ColorJersey.Image = GetBitmapFromColor(DPIC.GColor2);
-			RBUT_GPlayer_ColorBody.Image = GetBitmapFromColor(DPIC.GColor3);
-			RBUT_GPlayer_ColorHead.Image = GetBitmapFromColor(DPIC.GColor4);
+			RBUT_GPlayer_ColorShape.Image = GetBitmapFromColor(DPIC.GColorShape);
+			RBUT_GPlayer_ColorJersey.Image = GetBitmapFromColor(DPIC.GColorJersey);
+			RBUT_GPlayer_ColorBody.Image = GetBitmapFromColor(DPIC.GColorBody);
+			RBUT_GPlayer_ColorHead.Image = GetBitmapFromColor(DPIC.GColorHead);
 			RBUT_GPlayer_ColorText.Image = GetBitmapFromColor(DPIC.GPlayerTextColor);
 
-			choseLanguage(italianLanguage);
+			chooseLanguage(italianLanguage);
 		}
 
 		private void RBUT_New_Click(object sender, System.EventArgs e)

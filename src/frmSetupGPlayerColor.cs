@@ -33,21 +33,21 @@ namespace BasketCadX
         private void frmSetupGPlayerColor_Load(object sender, EventArgs e)
         {
             // Read on every Load, so each showing starts from the current DPIC colours. CC1 to CC4
-            // map to GColor1 to GColor4, CC5 to GPlayerTextColor.
-            CC1.CurrentColor = frmMain.DPIC.GColor1;
-            CC2.CurrentColor = frmMain.DPIC.GColor2;
-            CC3.CurrentColor = frmMain.DPIC.GColor3;
-            CC4.CurrentColor = frmMain.DPIC.GColor4;
+            // map to GColorShape, GColorJersey, GColorBody and GColorHead, CC5 to GPlayerTextColor.
+            CC1.CurrentColor = frmMain.DPIC.GColorShape;
+            CC2.CurrentColor = frmMain.DPIC.GColorJersey;
+            CC3.CurrentColor = frmMain.DPIC.GColorBody;
+            CC4.CurrentColor = frmMain.DPIC.GColorHead;
             CC5.CurrentColor = frmMain.DPIC.GPlayerTextColor;
         }
 
         private void Btn_OK_Click(object sender, EventArgs e)
         {
             // Written only on OK, with the same mapping as in Load; Cancel leaves DPIC unchanged.
-            frmMain.DPIC.GColor1 = CC1.CurrentColor;
-            frmMain.DPIC.GColor2 = CC2.CurrentColor;
-            frmMain.DPIC.GColor3 = CC3.CurrentColor;
-            frmMain.DPIC.GColor4 = CC4.CurrentColor;
+            frmMain.DPIC.GColorShape = CC1.CurrentColor;
+            frmMain.DPIC.GColorJersey = CC2.CurrentColor;
+            frmMain.DPIC.GColorBody = CC3.CurrentColor;
+            frmMain.DPIC.GColorHead = CC4.CurrentColor;
             frmMain.DPIC.GPlayerTextColor = CC5.CurrentColor;
         }
     }

@@ -69,10 +69,10 @@ namespace Basket.BasketTools
 		public Color TColorNumber = Color.White;
 		public Color TColorShape = Color.Black;
 		// giocatore grafico: contorno, divisa, corpo, testa e numero
-		public Color GColor1 = Color.Black;
-		public Color GColor2 = Color.Blue;
-		public Color GColor3 = Color.Gold;
-		public Color GColor4 = Color.SaddleBrown;
+		public Color GColorShape = Color.Black;
+		public Color GColorJersey = Color.Blue;
+		public Color GColorBody = Color.Gold;
+		public Color GColorHead = Color.SaddleBrown;
 		public Color GPlayerTextColor = Color.Black;
 
 		public Color HighLightColor = Color.Orange;

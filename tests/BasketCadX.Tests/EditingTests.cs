@@ -76,8 +76,8 @@ namespace BasketCadX.Tests
 				// the uniform half is on the player's left: west at 0 degrees, north at 90
 				double a = turn * Math.PI / 180, dx = -Math.Cos(a) * 10, dy = -Math.Sin(a) * 10;
 				Bitmap b = Ui.Paint(f, 1);
-				Assert.True(Ui.Near(b, (float)(200 + dx), (float)(300 + dy), frmMain.DPIC.GColor2, 1, 30));
-				Assert.True(Ui.Near(b, (float)(200 - dx), (float)(300 - dy), frmMain.DPIC.GColor3, 1, 30));
+				Assert.True(Ui.Near(b, (float)(200 + dx), (float)(300 + dy), frmMain.DPIC.GColorJersey, 1, 30));
+				Assert.True(Ui.Near(b, (float)(200 - dx), (float)(300 - dy), frmMain.DPIC.GColorBody, 1, 30));
 			});
 		}
 
@@ -320,12 +320,12 @@ namespace BasketCadX.Tests
 				Pick(RightClick(f, 200, 300)[1].MenuItems, "10 - S2");
 				Ui.Click(f, "RBUTL_Select_Click");
 				Bitmap b = Ui.Paint(f, 1);
-				Assert.True(Ui.Near(b, 200, 285, frmMain.DPIC.GColor2, 1, 30));
+				Assert.True(Ui.Near(b, 200, 285, frmMain.DPIC.GColorJersey, 1, 30));
 				Assert.True(Ui.Near(b, 200, 329, frmMain.DPIC.GPlayerTextColor, 5, 60));
 				Pick(RightClick(f, 200, 300)[2].MenuItems, "[SMALL] Multi-Colors Player 3");
 				Assert.Equal(new object[] { 90, OBJ.TextPositionEnum.S2, DrawPic.ePLAYER.SMALL_PLAYER_MULTIBODY2 }, new object[] { p.Gradi, p.TextPosition, p.TipoPlayer });
 				Ui.Click(f, "RBUTL_Select_Click");
-				Assert.False(Ui.Near(Ui.Paint(f, 1), 200, 285, frmMain.DPIC.GColor2, 1, 30));
+				Assert.False(Ui.Near(Ui.Paint(f, 1), 200, 285, frmMain.DPIC.GColorJersey, 1, 30));
 			});
 		}
 

@@ -40,7 +40,7 @@ namespace BasketCadX.Tests
 		[Theory]
 		[InlineData("RBUT_OPlayer_ColorBody_Click", typeof(frmSetupOPlayerColor), "CC1", 14, "RBUT_OPlayer_ColorBody", "OColor", "RBUT_Tool_OPlayer_Click", "Lime")]
 		[InlineData("RBUT_TPlayer_ColorShape_Click", typeof(frmSetupTPlayerColor), "CC3", 18, "RBUT_TPlayer_ColorShape", "TColorShape", "RBUT_Tool_TPlayer_Click", "Magenta")]
-		[InlineData("RBUT_GPlayer_ColorJersey_Click", typeof(frmSetupGPlayerColor), "CC2", 35, "RBUT_GPlayer_ColorJersey", "GColor2", "RBUT_Tool_GPlayerG_Click", "Teal")]
+		[InlineData("RBUT_GPlayer_ColorJersey_Click", typeof(frmSetupGPlayerColor), "CC2", 35, "RBUT_GPlayer_ColorJersey", "GColorJersey", "RBUT_Tool_GPlayerG_Click", "Teal")]
 		public void ColourPickedInDialogReachesDrawingSwatchAndNextPlayer(string open, System.Type dialog, string chooser, int cell, string swatch, string colour, string tool, string expected)
 		{
 			Ui.Run(f =>
