@@ -2,7 +2,7 @@ namespace BasketCadX
 {
     partial class frmMain
     {
-        private void InitializeComponentPart5()
+        private void InitializeComponentCampoAndDialogs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BasketCadX.frmMain));
             this.RBUT_OBJ_PalettoG.AltKey = null;

@@ -722,10 +722,10 @@ namespace BasketCadX
             this.RBUT_Print.Style = System.Windows.Forms.RibbonButtonStyle.Normal;
             this.RBUT_Print.Tag = null;
             this.RBUT_Print.Text = "Print";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeComponentEditorTab();
+            InitializeComponentPlayersTab();
+            InitializeComponentObjectsTab();
+            InitializeComponentCampoAndDialogs();
         }
     }
 }

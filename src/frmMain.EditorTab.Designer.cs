@@ -18,7 +18,7 @@ namespace BasketCadX
         /// Builds the ribbon tabs, panels and buttons. Preview starts disabled; Parquet_Si and
         /// Orient_Normale start checked. Image keys must match frmMain's resource names.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeComponentEditorTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             RBUT_Print.ToolTip = null;

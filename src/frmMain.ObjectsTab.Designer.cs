@@ -10,7 +10,7 @@ namespace BasketCadX
         /// <summary>
         /// Object menu lists each item's small entry directly before its big one.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeComponentObjectsTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.RBUT_CMB_GPlayer_3.DropDownArrowDirection = System.Windows.Forms.RibbonArrowDirection.Down;

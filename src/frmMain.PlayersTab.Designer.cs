@@ -2,7 +2,7 @@ namespace BasketCadX
 {
     public partial class frmMain
     {
-        private void InitializeComponentPart3()
+        private void InitializeComponentPlayersTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             // 
